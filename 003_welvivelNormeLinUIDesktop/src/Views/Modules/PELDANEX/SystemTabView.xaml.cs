@@ -1,0 +1,26 @@
+using System.Windows;
+using System.Windows.Controls;
+using MahApps.Metro;
+using MahApps.Metro.Controls;
+using MahApps.Metro.Controls.Dialogs;
+using LiveCharts;
+using LiveCharts.Wpf;
+using welvivel.CustomControls;
+using NormeLin.Logic.UI;
+
+namespace welvivel.NormeLin.UI.Desktop.Views.Modules.PELDANEX
+{
+    /// <summary>
+    /// Interaction logic for SystemTabView.xaml
+    /// </summary>
+    public partial class SystemTabView : UserControl
+    {
+
+        public SystemTabView()
+        {
+            // Only loads the XAML layout. Named elements, including any charts, are null until
+            // InitializeComponent returns.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+using welvivel.CustomControls;
+using MahApps.Metro.Controls;
+using MahApps.Metro.Controls.Dialogs;
+using NormeLin.Logic.UI;
+
+namespace welvivel.NormeLin.UI.Desktop.Views.Modules.TELNOBEX
+{
+    /// <summary>
+    /// Interaction logic for GPIOTabView.xaml
+    /// </summary>
+    public partial class GPIOTabView : UserControl
+    {
+
+        public GPIOTabView()
+        {
+            // No code-behind logic here; named controls exist only after InitializeComponent
+            // returns.
+            InitializeComponent();
+        }
+    }
+}
