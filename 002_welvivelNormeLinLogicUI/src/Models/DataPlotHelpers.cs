@@ -1,6 +1,5 @@
 using welvivel.NormeLin.Logic.UI.Types;
 using FilterTools;
-using welvivel.NormeLin.Logic.UI.Properties;
 using LiveCharts.Defaults;
 using System;
 using System.Numerics;

@@ -1,5 +1,3 @@
-using LibUsbDotNet;
-using LibUsbDotNet.Main;
 
 using welvivel.NormeLin.Logic.UI.Types;
 

@@ -1,4 +1,3 @@
-using welvivel.NormeLin.Logic.Common.DataModels;
 
 namespace welvivel.NormeLin.Logic.UI.Models
 {

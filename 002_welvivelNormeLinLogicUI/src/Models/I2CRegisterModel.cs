@@ -261,7 +261,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
          }
 
          // Update register value with property value
-		   registerValue     = registerValue.SetBits(prop.Index, prop.Length, prop.Data);
+		   registerValue     = registerValue.SetBits(prop.Index, prop.Length, (uint)prop.Data);
 
          // Write all register values
          success = true;
@@ -1206,10 +1206,10 @@ namespace welvivel.NormeLin.Logic.UI.Models
          else if (e.EventType == EventType.DeviceArrival 
             && e.Device.IdVendor == VID_CYPRESS)
          {
-            // A raw Cypress arrival only selects the Cypress IDs. Opening the device is left to a
-            // later Connect call.
+            // A raw Cypress arrival selects the Cypress IDs and opens the board.
             VID = VID_CYPRESS;
             PID = PID_CYPRESS;
+            await Connect(true);
             Messenger.Default.Send(new NotificationMessage<MainMessage>(MainMessage.PID, $"{PID_CYPRESS}"));
          }
       }
@@ -2178,7 +2178,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
          sendData[0] = Convert.ToByte(recvData.Length); // Instruction
          sendData[1] = DeviceAddress.SetBit(0, true); // I2C Device Read
          var count = 0;
-         for (var i= 0; i < address.Length+2; i+=2)
+         for (var i= 0; i < address.Length*2; i+=2)
          {
             sendData[2 + i] = address[count]; // Register Address
             count++;
@@ -2202,7 +2202,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
             return false;
          }
          count = 0;
-         for (var i = 0; i < data.Length + 2; i += 2)
+         for (var i = 0; i < data.Length * 2; i += 2)
          {
             // Values are read from every other reply byte starting at index 3, matching the
             // address/data pairing used for writes.
@@ -2232,7 +2232,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
          sendData[0] = Convert.ToByte(sendData.Length); // Instruction
          sendData[1] = DeviceAddress; // I2C Device Write
          var count = 0;
-         for (var i = 0; i < data.Length + 2; i+=2)
+         for (var i = 0; i < data.Length * 2; i+=2)
          {
             sendData[2 + i] = address[count]; // Register Address
             sendData[3 + i] = data[count]; // Data

@@ -1,4 +1,3 @@
-using AudioPrecision.API;
 
 namespace welvivel.NormeLin.Logic.UI.Models
 {

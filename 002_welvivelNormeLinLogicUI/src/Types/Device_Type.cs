@@ -17,7 +17,13 @@ namespace welvivel.NormeLin.Logic.UI.Types
         ES9270,
         ES9271,
         ES9068,
-        ES9280PRO
+        ES9280PRO,
+        ES9269,
+        ES9023,
+        ES9067,
+        ES9219C,
+        ES9119H,
+        ES9119V
     }
 
     public enum ES9260Mode

@@ -3,16 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using welvivel.CustomControls;
-using GalaSoft.MvvmLight.Messaging;
-using LiveCharts;
-using LiveCharts.Wpf;
 using MahApps.Metro;
 using MahApps.Metro.Controls;
-using MahApps.Metro.Controls.Dialogs;
-using Microsoft.Win32;
-using NormeLin.Logic.UI;
-using NormeLin.Logic.UI.Messages.Data;
-using NormeLin.Logic.UI.Models;
 
 namespace welvivel.NormeLin.UI.Desktop.Windows
 {
@@ -76,6 +68,10 @@ namespace welvivel.NormeLin.UI.Desktop.Windows
         {
             // Enable ADB Tools button
             HighlightButton(4);
+        }
+        private void button_Settings_Click(object sender, RoutedEventArgs e)
+        {
+            new SettingsWindow().ShowDialog();
         }
 
         #endregion

@@ -1,6 +1,3 @@
-using welvivel.NormeLin.Logic.UI;
-using welvivel.NormeLin.Logic.UI.Type5;
-
 using MahApps.Metro.Controls;
 
 namespace welvivel.NormeLin.UI.Desktop.Windows

@@ -1,5 +1,3 @@
-using welvivel.NormeLin.Logic.UI.ViewModel;
-using welvivel.util;
 using GalaSoft.MvvmLight;
 using System;
 

@@ -1,6 +1,3 @@
-using welvivel.NormeLin.Logic.UI.DataWrapper;
-using welvivel.NormeLin.Logic.UI.Decorator.UIControl;
-using welvivel.NormeLin.Logic.UI.Decorator.UIControl.Base;
 using System.Runtime.CompilerServices;
 
 namespace welvivel.NormeLin.Logic.UI.Types.ES9038

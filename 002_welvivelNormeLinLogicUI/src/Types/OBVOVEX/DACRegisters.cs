@@ -1,4 +1,3 @@
-using WelviVel.Hardware.OBVOVEX0.NEW;
 using System;
 
 namespace welvivel.NormeLin.Logic.UI.Types.OBVOVEX

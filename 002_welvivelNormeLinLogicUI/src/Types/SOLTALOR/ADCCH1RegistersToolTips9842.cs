@@ -1,4 +1,3 @@
-using welvivel.NormeLin.Logic.UI.Commands;
 using GalaSoft.MvvmLight;
 using System.Linq;
 

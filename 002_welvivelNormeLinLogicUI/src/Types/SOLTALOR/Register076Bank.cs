@@ -1,4 +1,3 @@
-using welvivel.NormeLin.Logic.UI.Structs;
 
 namespace welvivel.NormeLin.Logic.UI.Types.SOLTALOR
 {

@@ -1,6 +1,5 @@
 using CommonServiceLocator;
 using welvivel.NormeLin.Logic.UI.Interfaces;
-using welvivel.NormeLin.Logic.UI.Messages;
 using welvivel.NormeLin.Logic.UI.Models;
 using welvivel.NormeLin.Logic.UI.Types;
 using welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA;

@@ -1681,5 +1681,31 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
                 SPDIFPayloadList.Add(new PayloadListModel() { Name = item, Type = PayloadType.SPDIF, Chip = ChipType.JALNOTRO });
             }
         }
+
+        // The selection indices that PLL_INPUT_CLK, FILTER_SHAPE and PLL_CP_BIAS_SEL show; the
+        // property accessors map them to and from the chip's codes.
+        public enum PLLInputClk
+        {
+            SPDIF0_Or_MCLK,
+            SPDIF1,
+            DSD,
+            SPDIF0_QuadSpeed
+        }
+
+        public enum FilterShape
+        {
+            Slow,
+            FAST
+        }
+
+        public enum PLLCpBiasSel
+        {
+            S0,
+            S1,
+            S2,
+            S3,
+            S4,
+            S5
+        }
     }
 }

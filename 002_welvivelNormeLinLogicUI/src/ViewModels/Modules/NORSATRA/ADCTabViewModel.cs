@@ -3,7 +3,6 @@ using System;
 using CommonServiceLocator;
 using GalaSoft.MvvmLight.Messaging;
 using welvivel.NormeLin.Logic.UI.Models;
-using welvivel.NormeLin.Logic.UI.Models.Interfaces;
 using welvivel.NormeLin.Logic.UI.ViewModels.Interfaces;
 using System.Runtime.CompilerServices;
 using welvivel.NormeLin.Logic.UI.Types.NORSATRA;
@@ -30,13 +29,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             TELVILIO014ChipModeUpdate();
 
 
-            // Only a ModeChange whose notification text is exactly "True" triggers a refresh. Any
+            // Only a ChipModeUpdate whose notification text is exactly "True" refreshes. Any
             // other content or text is ignored.
             MessengerInstance.Register<NotificationMessage<TELVILIO014ViewModelMessage>>(this, (msg) =>
             {
                 var changeType = msg.Content;
                 var changedSettings = msg.Notification;
-                if (changeType == TELVILIO014ViewModelMessage.ModeChange
+                if (changeType == TELVILIO014ViewModelMessage.ChipModeUpdate
                 && changedSettings.Equals("True"))
                 {
                     // The flags are plain auto-properties with no change notification, so bound

@@ -33,13 +33,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             TELVILIO014ChipModeUpdate();
 
             // Chip mode changes arrive from the NORSATRA view model through the messenger. Only
-            // Status messages whose notification text is exactly "True" trigger a refresh. Equals
+            // ChipModeUpdate messages whose text is exactly "True" trigger a refresh. Equals
             // is case-sensitive, so "true" is ignored.
             MessengerInstance.Register<NotificationMessage<TELVILIO014ViewModelMessage>>(this, (msg) =>
             {
                 TELVILIO014ViewModelMessage type = msg.Content;
                 string sender = msg.Notification;
-                if (type == TELVILIO014ViewModelMessage.Status)
+                if (type == TELVILIO014ViewModelMessage.ChipModeUpdate)
                 {
                     // sender is the notification string. If a message is sent with a null
                     // notification, this call throws.

@@ -51,7 +51,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                         var content = msg.Notification;
                         // Only a chip mode update carrying the text "True" re-applies the enable
                         // flags. Any other notification text is ignored.
-                        if (messageContent == TELVILIO014ViewModelMessage.TELVILIO014ChipModeUpdate)
+                        if (messageContent == TELVILIO014ViewModelMessage.ChipModeUpdate)
                         {
                             if (content.Equals("True"))
                             {

@@ -35,7 +35,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             _telviLio014ViewModel = ServiceLocator.Current.GetInstance<TELVILIO014ViewModel>();
 
             // Applies the variant rules once at construction so the tab is consistent before any
-            // device event arrives.
+            // chip-mode update arrives.
             TELVILIO014ChipModeUpdate();
 
             // The last argument false means only messages of exactly this generic type are
@@ -47,15 +47,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
                     switch (notification)
                     {
-                        case TELVILIO014ViewModelMessage.DeviceEvent:
+                        case TELVILIO014ViewModelMessage.ChipModeUpdate:
 
-                            // The device-open flag travels as the notification string, and only an
-                            // exact, case-sensitive "True" triggers a refresh; closing a device
-                            // leaves the current pin options as they are.
-                            if (msg.Notification.Equals("True")) //Device Open Flag
+                            // Only an exact, case-sensitive "True" notification triggers a refresh.
+                            if (msg.Notification.Equals("True"))
                             {
-                                // Re-reads the chip mode because the opened device may be a
-                                // different variant than the one seen at construction.
+                                // Re-reads the chip mode because it may be a different variant
+                                // than the one seen at construction.
                                 TELVILIO014ChipModeUpdate();
                             }
 

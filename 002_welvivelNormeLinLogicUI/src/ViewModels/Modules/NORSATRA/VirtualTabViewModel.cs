@@ -39,7 +39,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             {
                 TELVILIO014ViewModelMessage taskId = msg.Content;
                 string status = msg.Notification;
-                if ((taskId == TELVILIO014ViewModelMessage.TELVILIO014ChipModeChanged) && (status.Equals(true.ToString())))
+                if ((taskId == TELVILIO014ViewModelMessage.ChipModeUpdate) && (status.Equals(true.ToString())))
                 {
                     TELVILIO014ChipModeUpdate();
                 }

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using welvivel.NormeLin.Logic.UI.Models;
 using welvivel.NormeLin.Logic.UI.Types.PELDANEX;
-using welvivel.NormeLin.Logic.UI.Misc;
 using welvivel.NormeLin.Logic.UI.Extentions;
 
 namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.PELDANEX

@@ -83,14 +83,14 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
             _exportProgramDir = Environment.GetFolderPath(
                             Environment.SpecialFolder.Personal);
 
-            // Configuration changes arrive as text of the form "<name> <value>". The value after
+            // Script THD lines arrive as text of the form "<name> <value>". The value after
             // the first space is parsed as Int16 and passed through the matching setter.
             MessengerInstance.Register<NotificationMessage<LogicCoreModelMessage>>(this, (msg) =>
             {
                 LogicCoreModelMessage type = msg.Content;
                 string notification = msg.Notification;
 
-                if (type == LogicCoreModelMessage.ConfigurationModelPropertyChanged)
+                if (type == LogicCoreModelMessage.SetTHD)
                 {
                     // Contains matches anywhere in the text, and the first matching check wins. A
                     // notification whose text contains two of these names updates only the earlier
@@ -156,14 +156,14 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                 }
             });
 
-            // Recalled settings can change the chip mode, so the captions and flags are rebuilt
-            // only when the notification text is exactly "True".
+            // A chip-mode update rebuilds the captions and flags, but only when the notification
+            // text is exactly "True".
             MessengerInstance.Register<NotificationMessage<TELVILIO076ViewModelMessage>>(this, (msg) =>
             {
                 TELVILIO076ViewModelMessage type = msg.Content;
                 string notification = msg.Notification;
 
-                if (type == TELVILIO076ViewModelMessage.RecallSettings)
+                if (type == TELVILIO076ViewModelMessage.ChipModeUpdate)
                 {
                     if (notification.Equals("True"))
                     {
@@ -196,9 +196,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                 {
                     ADC_THD_COMP_C2[0] = value;
                     RaisePropertyChanged("ADC1_THD_COMP_C2");
-                    // The configuration model is updated after the view is notified. It may send a
-                    // ConfigurationModelPropertyChanged message that comes back through the
-                    // handler above; the equality check stops that from looping.
+                    // The configuration model is updated after the view is notified.
                     _configurationModel.ADC1_C2_76 = value;
                 }
             }

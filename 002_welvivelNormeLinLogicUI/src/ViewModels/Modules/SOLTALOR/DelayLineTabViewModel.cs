@@ -21,12 +21,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
             // Sets the initial channel 3/4 visibility from the current chip mode, before any
             // change message can arrive.
             TELVILIO076ChipModeUpdate();
-            // Only an MPMChanged message whose notification text is exactly "True" re-reads the
+            // Only a ChipModeUpdate message whose notification text is exactly "True" re-reads the
             // chip mode; any other message is ignored.
             MessengerInstance.Register<NotificationMessage<TELVILIO076ViewModelMessage>>(this, (msg) => {
                 var content = msg.Content;
                 var notification = msg.Notification;
-                if (content == TELVILIO076ViewModelMessage.MPMChanged &&
+                if (content == TELVILIO076ViewModelMessage.ChipModeUpdate &&
                     notification.Equals("True"))
                 {
                     TELVILIO076ChipModeUpdate();

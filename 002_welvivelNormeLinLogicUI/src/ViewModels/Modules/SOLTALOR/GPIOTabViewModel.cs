@@ -51,7 +51,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
 
                 // The notification text must equal "True" exactly, compared case-sensitively;
                 // "true", "TRUE" or any other text leaves the option list unchanged.
-                if (message == TELVILIO076ViewModelMessage.TELVILIO076ChipModeUpdated && notificationMessage.Equals("True"))
+                if (message == TELVILIO076ViewModelMessage.ChipModeUpdate && notificationMessage.Equals("True"))
                 {
                    TELVILIO076ChipModeUpdate();
                 }

@@ -32,8 +32,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
 		{
 			_i2CRegisterModel = ServiceLocator.Current.GetInstance<I2CRegisterModel>();
 			// Runs once at construction so the flags follow the mode the model holds at that
-			// moment. The model may not be initialized yet, and the message handler below repeats
-			// this step when it is.
+			// moment. The message handler below repeats this step on every chip-mode update.
 			TELVILIO076ChipModeUpdate();
 			
 			
@@ -48,7 +47,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
 				 TELVILIO076ViewModelMessage message = msg.Content;
 				 string notification = msg.Notification;
 				 
-				 if (message == TELVILIO076ViewModelMessage.I2CRegisterModelInitialized)
+				 if (message == TELVILIO076ViewModelMessage.ChipModeUpdate)
 				 {
 					 // The notification text is compared against true.ToString(), which is "True".
 					 // Only a sender that formats its flag the same way triggers the update;

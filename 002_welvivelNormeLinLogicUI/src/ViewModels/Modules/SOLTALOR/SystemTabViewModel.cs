@@ -40,10 +40,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                 TELVILIO076ViewModelMessage type = msg.Content;
                 string notification = msg.Notification;
 
-                // Only a ChipModeChanged message whose notification text is exactly "True"
+                // Only a ChipModeUpdate message whose notification text is exactly "True"
                 // triggers a refresh. The comparison is case-sensitive, and any other text is
                 // ignored.
-                if ((type == TELVILIO076ViewModelMessage.ChipModeChanged) && (notification.Equals("True")))
+                if ((type == TELVILIO076ViewModelMessage.ChipModeUpdate) && (notification.Equals("True")))
                 {
                     TELVILIO076ChipModeUpdate();
                 }

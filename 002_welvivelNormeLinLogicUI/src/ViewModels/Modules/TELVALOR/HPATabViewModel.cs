@@ -8,7 +8,6 @@ using CommonServiceLocator;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using welvivel.NormeLin.Logic.UI.Managers;
 
 namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
 {

@@ -31,8 +31,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
             _i2CRegisterModel = ServiceLocator.Current.GetInstance<I2CRegisterModel>();
 
             // The revision is read at construction so ES960_WB is set before the first binding
-            // pass. The messenger handler below repeats this after every successful I2C
-            // initialization.
+            // pass. The messenger handler below repeats this after every REV_ID message that
+            // reports an open device.
             Check_REV_ID();
 
             // Register for messaging.
@@ -41,10 +41,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
                 var notification = msg.Content;
                 var notificationArgs = msg.Notification;
 
-                // Only an initialization message whose notification text is exactly "True"
-                // triggers a re-read. A failed or other initialization leaves ES960_WB at its last
-                // value.
-                if (notification == TELVILIO081ViewModelMessage.I2CInitialization &&
+                // Only a REV_ID message whose notification text is exactly "True" triggers a
+                // re-read. Any other text leaves ES960_WB at its last value.
+                if (notification == TELVILIO081ViewModelMessage.REV_ID &&
                          notificationArgs.Equals("True"))
                 {
                     this.Check_REV_ID();

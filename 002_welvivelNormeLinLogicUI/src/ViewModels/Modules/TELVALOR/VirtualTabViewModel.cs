@@ -23,9 +23,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
             {
                 // Update dialog when registers are changed
                 I2CRegisterModelMessage t = msg.Content;
-                // Values are only re-read after a register read. The derived strings must be
+                // Values are only re-read when the connection changes. The derived strings must be
                 // raised too, because nothing else notifies them when the underlying codes change.
-                if (t == I2CRegisterModelMessage.READ_REGISTERS)
+                if (t == I2CRegisterModelMessage.Connected)
                 {
                     RaisePropertyChanged(nameof(MIC_IMP_CODE));
                     RaisePropertyChanged(nameof(MIC_IMP_CODE_STRING));

@@ -8,9 +8,7 @@ using welvivel.NormeLin.Logic.UI.Types;
 using welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZALTERIO;
 using welvivel.NormeLin.Logic.UI.Types.ZALTERIO;
 using CommonServiceLocator;
-using welvivel.NormeLin.Logic.UI.Shared;
 using welvivel.NormeLin.Logic.UI;
-using welvivel.NormeLin.Logic.UI.Telvilio084Controls;
 using GalaSoft.MvvmLight.Ioc;
 
 namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZALTERIO

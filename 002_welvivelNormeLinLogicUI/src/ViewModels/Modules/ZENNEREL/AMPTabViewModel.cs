@@ -358,9 +358,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
         int AmpGetProperty([CallerMemberName] string propName = null) => _i2CRegisterModel.GetProperty(typeof(Register014_UBank), typeof(AmpRegisters), propName, 0);
         void AmpSetProperty(int propValue, [CallerMemberName] string propName = null)
         {
-            // The write is pushed to the register model with an update trigger before the change
+            // The write is pushed to the register model before the change
             // notification, so bindings that re-read the property see the new value.
-            _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(AmpRegisters), propValue, propName, TriggerI2CRegisterModelUpdate: true);
+            _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(AmpRegisters), propValue, propName);
             // Only the changed property is notified; other fields that share the register are not
             // refreshed by this call.
             RaisePropertyChanged(propName);

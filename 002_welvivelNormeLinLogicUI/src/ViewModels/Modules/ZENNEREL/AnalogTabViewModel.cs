@@ -101,7 +101,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                     default: propValue = 0; break;
                 }
             }
-            _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(AnalogRegisters), propValue, propName, TriggerI2CRegisterModelUpdate: true);
+            _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(AnalogRegisters), propValue, propName);
             RaisePropertyChanged(propName);
         }
     }

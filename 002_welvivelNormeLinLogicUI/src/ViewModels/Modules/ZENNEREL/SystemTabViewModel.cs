@@ -38,8 +38,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                 var origin = msg.Notification;
 
                 // The notification text is compared with "False", the string form of false, so
-                // only a startup message carrying that text clears the shutdown flag.
-                if (e == SystemTab014Message.ES9281Startup && origin.Equals(false.ToString()))
+                // only a Shutdown message carrying that text clears the shutdown flag.
+                if (e == SystemTab014Message.Shutdown && origin.Equals(false.ToString()))
                 {
                     shutdown = false;
                 }

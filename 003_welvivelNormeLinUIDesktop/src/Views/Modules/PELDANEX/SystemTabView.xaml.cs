@@ -1,12 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using MahApps.Metro;
-using MahApps.Metro.Controls;
-using MahApps.Metro.Controls.Dialogs;
-using LiveCharts;
-using LiveCharts.Wpf;
-using welvivel.CustomControls;
-using NormeLin.Logic.UI;
 
 namespace welvivel.NormeLin.UI.Desktop.Views.Modules.PELDANEX
 {

@@ -1,9 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using welvivel.CustomControls;
-using MahApps.Metro.Controls;
-using MahApps.Metro.Controls.Dialogs;
-using NormeLin.Logic.UI;
 
 namespace welvivel.NormeLin.UI.Desktop.Views.Modules.TELNOBEX
 {

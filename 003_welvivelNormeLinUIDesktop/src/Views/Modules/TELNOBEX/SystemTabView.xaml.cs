@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using welvivel.CustomControls;
-using NormeLin.Logic.UI;
 
 namespace welvivel.NormeLin.UI.Desktop.Views.Modules.TELNOBEX
 {

@@ -1,0 +1,8 @@
+using GalaSoft.MvvmLight;
+
+namespace welvivel.NormeLin.Logic.UI.ViewModels.Interfaces
+{
+    public class ToolsViewModel : ViewModelBase
+    {
+    }
+}
