@@ -17,7 +17,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
 
         /// <summary>
         /// Transforms real data into the full spectrum of data.Length bins, not FFTW's N/2+1,
-        /// because FFTMathModel.hilbert reads the bins above N/2.
+        /// because FFTMathModel.hilbert sets the bins above N/2 and transforms all of them back.
         /// </summary>
         public static Complex[] FFTWComplex(double[] data, fftw_direction direction)
         {

@@ -513,10 +513,14 @@ namespace welvivel.NormeLin.Logic.UI.Models
             success = false;
             Messenger.Default.Send(new NotificationMessage<MainMessage>(MainMessage.DebugMessage,  "ERROR - Command Failed: " + command + ". Exception: " + ex.Message));
          }
+         finally
+         {
+            // DeviceAddress is restored on every path, including after an exception and on the
+            // multi-byte returns, so an address given in one script line never leaks into later
+            // lines.
+            DeviceAddress = Convert.ToByte(originalDevAddress);
+         }
 
-         // DeviceAddress is restored on every path, including after an exception, so an address
-         // given in one script line never leaks into later lines.
-         DeviceAddress = Convert.ToByte(originalDevAddress);
          return success;
       }
 

@@ -1,0 +1,131 @@
+using System.Linq;
+using LibUsbDotNet;
+using Xunit;
+using static Tests.Program;
+
+namespace Tests
+{
+    public class RegisterFieldTests
+    {
+        // A field's register and the next one are seeded 0x5A, 0xA5 (0101 1010, 1010 0101).
+        static void Seed(byte[] board, int register)
+        {
+            board[register] = 0x5A;
+            board[register + 1] = 0xA5;
+        }
+
+        static void AssertBoard(byte[] board, int register, byte low, byte high) =>
+            Assert.Equal(new[] { low, high }, new[] { board[register], board[register + 1] });
+
+        [Fact]
+        public void TabFieldsChangeExactlyTheirBitsOnBridgeAndDevice()
+        {
+            var calvoza = Locator.SystemTab071;
+            var zalterio = Locator.SystemTab084;
+            var telvalor = Locator.DACTab081;
+            var original = I2C.DeviceAddress;
+            try
+            {
+                foreach (byte device in new byte[] { 0xFF, 0x90 })
+                {
+                    I2C.DeviceAddress = device;
+                    var board = device == 0xFF ? CypressBridgeBoard.BridgeRegisters : CypressBridgeBoard.DeviceRegisters(device);
+                    var written = $"I2C Write -  DevAddr: 0x{device:X} Addr: ";
+
+                    // ENABLE_DAC is bit 2 of register 0: 0x5A | 0x04.
+                    Seed(board, 0x00);
+                    calvoza.ENABLE_DAC = true;
+                    AssertBoard(board, 0x00, 0x5E, 0xA5);
+                    Assert.Equal(written + "0x0(0) Data: 0x5E", Main.DebugMessages.Last());
+                    Assert.True(calvoza.ENABLE_DAC);
+
+                    // SYS_MODE_CLK_GEAR is bits 2-0 of register 5: 010 becomes 101.
+                    Seed(board, 0x05);
+                    zalterio.SYS_MODE_CLK_GEAR = 5;
+                    AssertBoard(board, 0x05, 0x5D, 0xA5);
+                    Assert.Equal(written + "0x5(5) Data: 0x5D", Main.DebugMessages.Last());
+                    Assert.Equal(5, zalterio.SYS_MODE_CLK_GEAR);
+
+                    // BIT_START is bits 9-0 of 0x49:0x48 = 0xA55A: (0xA55A & ~0x3FF) | 0x2C3 = 0xA6C3.
+                    Seed(board, 0x48);
+                    telvalor.BIT_START = 0x2C3;
+                    AssertBoard(board, 0x48, 0xC3, 0xA6);
+                    Assert.Equal(written + "0x48(72) Data: 0xA6C3", Main.DebugMessages.Last());
+                    Assert.Equal(0x2C3, telvalor.BIT_START);
+                }
+            }
+            finally
+            {
+                I2C.DeviceAddress = original;
+            }
+        }
+
+        [Fact]
+        public void FpgaTabFieldsGoToTheFpgaDeviceWhileADeviceIsSelected()
+        {
+            // The FPGA tab passes its own I2C address, 254 (0xFE), to Get/SetProperty.
+            var fpga = Locator.FPGATab086;
+            var dut = CypressBridgeBoard.DeviceRegisters(0x90);
+            var fpgaDevice = CypressBridgeBoard.DeviceRegisters(0xFE);
+            var original = I2C.DeviceAddress;
+            try
+            {
+                I2C.DeviceAddress = 0x90;
+                dut[0x05] = 0x15;
+                fpgaDevice[0x05] = 0x15;
+
+                // MODES_CORE1 is bits 7-6 of register 5.
+                fpga.MODES_CORE1 = 2;
+                Assert.Equal(0x95, fpgaDevice[0x05]);
+                Assert.Equal(0x15, dut[0x05]);
+                Assert.Equal(2, fpga.MODES_CORE1);
+            }
+            finally
+            {
+                I2C.DeviceAddress = original;
+            }
+        }
+
+        [Fact]
+        public void OneHotFieldIsWrittenAsTheBitOfItsIndex()
+        {
+            // MUX_PGA_GAIN_SEL is bits 7-2 of register 6 on the bridge, stored one-hot.
+            var calvoza = Locator.SystemTab071;
+            var bridge = CypressBridgeBoard.BridgeRegisters;
+            bridge[0x06] = 0x03;
+
+            calvoza.MUX_PGA_GAIN_SEL = 3;
+            Assert.Equal(0x03 | (8 << 2), bridge[0x06]);
+            Assert.Equal(3, calvoza.MUX_PGA_GAIN_SEL);
+
+            // An index past the table falls back to bit 0, which reads as index 0.
+            calvoza.MUX_PGA_GAIN_SEL = 9;
+            Assert.Equal(0x03 | (1 << 2), bridge[0x06]);
+            Assert.Equal(0, calvoza.MUX_PGA_GAIN_SEL);
+        }
+
+        [Fact]
+        public void WriteWithoutBoardIsReportedAsFailedAndNotRecorded()
+        {
+            var calvoza = Locator.SystemTab071;
+            CypressBridgeBoard.BridgeRegisters[0x00] = 0x5A;
+            var recorded = I2C.RegisterSequence.Count;
+            try
+            {
+                CypressBridgeBoard.Unplug();
+                Assert.True(WaitFor(() => !I2C.UsbDevice.Connected));
+
+                // The reads fail too, so the field is set in a register value of 0.
+                calvoza.ENABLE_DAC = true;
+                Assert.Equal("I2C Failed to Write -  DevAddr: 0xFF Addr: 0x0(0) Data: 0x4", Main.DebugMessages.Last());
+                Assert.Equal(0x5A, CypressBridgeBoard.BridgeRegisters[0x00]);
+                Assert.Equal(recorded, I2C.RegisterSequence.Count);
+            }
+            finally
+            {
+                CypressBridgeBoard.Plug();
+                Assert.True(WaitFor(() => I2C.UsbDevice.Connected));
+            }
+        }
+    }
+}
