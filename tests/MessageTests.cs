@@ -10,7 +10,6 @@ namespace Tests
 {
     public class MessageTests
     {
-        const string UsbText = "Device: VID (0x04B4) PID (0x1320)";
         const string AdbText = "Device: VID (0x05C6) PID (0x901D) | MODE: ADB";
 
         static void Send(StatusMessage kind, string text) =>

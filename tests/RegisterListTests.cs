@@ -79,8 +79,7 @@ namespace Tests
             }
             finally
             {
-                CypressBridgeBoard.Plug();
-                Assert.True(WaitFor(() => I2C.UsbDevice != null && I2C.UsbDevice.Connected));
+                PlugBoardBackIn();
             }
         }
     }

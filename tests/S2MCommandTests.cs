@@ -92,8 +92,7 @@ namespace Tests
             }
             finally
             {
-                CypressBridgeBoard.Plug();
-                Assert.True(WaitFor(() => I2C.UsbDevice.Connected));
+                PlugBoardBackIn();
             }
         }
 
