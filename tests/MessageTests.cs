@@ -2,6 +2,7 @@ using System.Linq;
 using GalaSoft.MvvmLight.Messaging;
 using LibUsbDotNet;
 using welvivel.NormeLin.Logic.UI.Types;
+using welvivel.NormeLin.Logic.UI.Types.SOLTALOR;
 using Xunit;
 using static Tests.Program;
 using SOLTALOR = welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR;
@@ -116,6 +117,33 @@ namespace Tests
             {
                 I2C.TELVILIO076ChipMode = saved;
                 SendChipModeUpdate();
+            }
+        }
+
+        [Fact]
+        public void SoltalorTooltipsComeFromTheTableOfTheChipMode()
+        {
+            var asp = Get<SOLTALOR.ASPTabViewModel>();
+            var saved = I2C.TELVILIO076ChipMode;
+            try
+            {
+                var expected = new[]
+                {
+                    (TELVILIO076Mode.ES9842, new ASPRegistersToolTips9842().ENABLE_ASP1_TOOLTIP),
+                    (TELVILIO076Mode.ES9840, new ASPRegistersToolTips9840().ENABLE_ASP1_TOOLTIP),
+                    (TELVILIO076Mode.ES9822, new ASPRegistersToolTips9822().ENABLE_ASP1_TOOLTIP),
+                    (TELVILIO076Mode.ES9820, new ASPRegistersToolTips9820().ENABLE_ASP1_TOOLTIP),
+                };
+                foreach (var (mode, tooltip) in expected)
+                {
+                    I2C.TELVILIO076ChipMode = mode;
+                    Assert.Equal(tooltip, asp.ENABLE_ASP1_TOOLTIP);
+                }
+                Assert.Equal(new SystemRegistersToolTips9820().SOFT_RESET_TOOLTIP, Get<SOLTALOR.SystemTabViewModel>().SOFT_RESET_TOOLTIP);
+            }
+            finally
+            {
+                I2C.TELVILIO076ChipMode = saved;
             }
         }
 

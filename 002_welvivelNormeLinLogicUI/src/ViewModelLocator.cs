@@ -143,6 +143,7 @@ namespace welvivel.NormeLin.Logic.UI
             SimpleIoc.Default.Register<TELVALOR.PWMTabViewModel>();
             SimpleIoc.Default.Register<TELVALOR.USBTabViewModel>();
             SimpleIoc.Default.Register<TELVALOR.VirtualTabViewModel>();
+            SimpleIoc.Default.Register<TELVALOR.ReadOnlyTabViewModel>();
             SimpleIoc.Default.Register<ZALTERIO.SystemTabViewModel>();
             SimpleIoc.Default.Register<ZALTERIO.GPIOTabViewModel>();
             SimpleIoc.Default.Register<ZALTERIO.DACTabViewModel>();
@@ -661,6 +662,14 @@ namespace welvivel.NormeLin.Logic.UI
             get
             {
                 return ServiceLocator.Current.GetInstance<TELVALOR.VirtualTabViewModel>();
+            }
+        }
+
+        public TELVALOR.ReadOnlyTabViewModel ReadOnlyTab081
+        {
+            get
+            {
+                return ServiceLocator.Current.GetInstance<TELVALOR.ReadOnlyTabViewModel>();
             }
         }
 

@@ -95,6 +95,8 @@ namespace welvivel.NormeLin.Logic.UI.Models
       private Register9038Bank   _register9038Bank    = new Register9038Bank();
       private ToolTip9842Bank    _toolTip9842Bank     = new ToolTip9842Bank();
       private ToolTip9822Bank    _toolTip9822Bank     = new ToolTip9822Bank();
+      private ToolTip9840Bank    _toolTip9840Bank     = new ToolTip9840Bank();
+      private ToolTip9820Bank    _toolTip9820Bank     = new ToolTip9820Bank();
       public List<string> RegisterSequence = new List<string>();
 
       private const string NO_USB_DETECTED = "Device not detected. Please ensure you have the device plugged in";
@@ -1843,6 +1845,10 @@ namespace welvivel.NormeLin.Logic.UI.Models
             {
                subClass = _toolTip9842Bank.ReadOnlyRegistersToolTips9842;
             }
+            else if (fieldType.Equals(typeof(ASPRegistersToolTips9842)))
+            {
+               subClass = _toolTip9842Bank.ASPRegistersToolTips9842;
+            }
          }
          else if (bankType.Equals(typeof(ToolTip9822Bank)))
          {
@@ -1873,6 +1879,88 @@ namespace welvivel.NormeLin.Logic.UI.Models
             else if (fieldType.Equals(typeof(ReadOnlyRegistersToolTips9822)))
             {
                subClass = _toolTip9822Bank.ReadOnlyRegistersToolTips9822;
+            }
+            else if (fieldType.Equals(typeof(ASPRegistersToolTips9822)))
+            {
+               subClass = _toolTip9822Bank.ASPRegistersToolTips9822;
+            }
+         }
+         else if (bankType.Equals(typeof(ToolTip9840Bank)))
+         {
+            if (fieldType.Equals(typeof(SystemRegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.SystemRegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(ASPRegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.ASPRegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(DelayLineRegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.DelayLineRegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(GPIORegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.GPIORegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(ADCCH1RegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.ADCCH1RegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(ADCCH2RegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.ADCCH2RegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(ADCCH3RegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.ADCCH3RegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(ADCCH4RegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.ADCCH4RegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(PLLRegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.PLLRegistersToolTips9840;
+            }
+            else if (fieldType.Equals(typeof(ReadOnlyRegistersToolTips9840)))
+            {
+               subClass = _toolTip9840Bank.ReadOnlyRegistersToolTips9840;
+            }
+         }
+         else if (bankType.Equals(typeof(ToolTip9820Bank)))
+         {
+            if (fieldType.Equals(typeof(SystemRegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.SystemRegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(ASPRegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.ASPRegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(DelayLineRegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.DelayLineRegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(GPIORegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.GPIORegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(ADCCH1RegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.ADCCH1RegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(ADCCH2RegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.ADCCH2RegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(PLLRegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.PLLRegistersToolTips9820;
+            }
+            else if (fieldType.Equals(typeof(ReadOnlyRegistersToolTips9820)))
+            {
+               subClass = _toolTip9820Bank.ReadOnlyRegistersToolTips9820;
             }
          }
 

@@ -31,6 +31,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Interfaces
             typeof(PWMTabViewModel),
             typeof(USBTabViewModel),
             typeof(VirtualTabViewModel),
+            typeof(ReadOnlyTabViewModel),
         };
 
         public TELVILIO081ViewModel()
