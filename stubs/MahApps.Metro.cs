@@ -1,8 +1,9 @@
 // Stand-in for the MahApps.Metro package (a WPF UI library): only the members that the settings
 // view model and the windows call. ThemeManager lists a few accents and two app themes, each with
-// a ResourceDictionary holding the one colour the project reads ("AccentColor" or "FlyoutColor"),
-// and records the style chosen for each Application; nothing restyles the windows.
-// MetroWindow is a plain Window.
+// a ResourceDictionary holding the one colour the project reads ("AccentColor" or "FlyoutColor");
+// a theme's also holds "WindowBackgroundBrush". ChangeAppStyle merges the chosen accent's and
+// theme's dictionaries into the application's resources in place of the previous ones.
+// MetroWindow is a Window whose Background follows "WindowBackgroundBrush".
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,11 +43,6 @@ namespace MahApps.Metro
 
     public static class ThemeManager
     {
-        // Stands for a null Application in the style record.
-        private static readonly object noApplication = new object();
-
-        private static readonly Dictionary<object, Tuple<AppTheme, Accent>> styles = new Dictionary<object, Tuple<AppTheme, Accent>>();
-
         private static readonly List<Accent> accents = new List<Accent>
         {
             NewAccent("Red", 0xD3, 0x2F, 0x2F),
@@ -91,10 +87,11 @@ namespace MahApps.Metro
 
         public static void ChangeAppStyle(Application app, Accent newAccent, AppTheme newTheme)
         {
-            lock (styles)
-            {
-                styles[app ?? noApplication] = Tuple.Create(newTheme, newAccent);
-            }
+            Tuple<AppTheme, Accent> old = DetectAppStyle(app);
+            app.Resources.MergedDictionaries.Remove(old.Item1.Resources);
+            app.Resources.MergedDictionaries.Remove(old.Item2.Resources);
+            app.Resources.MergedDictionaries.Add(newTheme.Resources);
+            app.Resources.MergedDictionaries.Add(newAccent.Resources);
         }
 
         /// <summary>
@@ -106,20 +103,14 @@ namespace MahApps.Metro
         }
 
         /// <summary>
-        /// The style last set for the application, or the first theme and accent when none was set.
+        /// The theme and accent merged into the application's resources, or the first theme and
+        /// accent when none is.
         /// </summary>
         public static Tuple<AppTheme, Accent> DetectAppStyle(Application app)
         {
-            lock (styles)
-            {
-                Tuple<AppTheme, Accent> style;
-                if (styles.TryGetValue(app ?? noApplication, out style))
-                {
-                    return style;
-                }
-            }
-
-            return Tuple.Create(appThemes[0], accents[0]);
+            var merged = app.Resources.MergedDictionaries;
+            return Tuple.Create(appThemes.FirstOrDefault(t => merged.Contains(t.Resources)) ?? appThemes[0],
+                                accents.FirstOrDefault(a => merged.Contains(a.Resources)) ?? accents[0]);
         }
 
         private static Accent NewAccent(string name, byte r, byte g, byte b)
@@ -133,6 +124,7 @@ namespace MahApps.Metro
         {
             var resources = new ResourceDictionary();
             resources["FlyoutColor"] = Color.FromRgb(r, g, b);
+            resources["WindowBackgroundBrush"] = new SolidColorBrush(Color.FromRgb(r, g, b));
             return new AppTheme(name, resources);
         }
     }
@@ -142,5 +134,9 @@ namespace MahApps.Metro.Controls
 {
     public class MetroWindow : Window
     {
+        public MetroWindow()
+        {
+            SetResourceReference(BackgroundProperty, "WindowBackgroundBrush");
+        }
     }
 }
