@@ -94,14 +94,19 @@ namespace Tests
 
             AdbClient.Instance.DetachDevice(Serial);
             var logged = Main.DebugMessages.Count;
-            Assert.False(I2C.WriteRegister(0x40, 0xA5));
+            Assert.False(I2C.WriteRegister(0x40, 0x00));
             var messages = Main.DebugMessages.Skip(logged).ToList();
             Assert.Contains("ERROR - No ADB device found!", messages);
             Assert.StartsWith("ADB Write Failed - ", messages.Last());
             Assert.EndsWith("Addr: 0x40(64)", messages.Last());
 
-            // The failure marks the whole cache invalid; NONE serves it.
+            // A single read gets no reply either.
             byte data = 0;
+            I2C.RefreshADB = ADBRead.SINGLE;
+            Assert.False(I2C.ReadRegister(0x40, ref data));
+            Assert.StartsWith("ADB Read Failed - ", Main.DebugMessages.Last());
+
+            // The failure marks the whole cache invalid; NONE serves it.
             I2C.RefreshADB = ADBRead.NONE;
             Assert.True(I2C.ReadRegister(0x40, ref data));
             Assert.Equal(0xFF, data);

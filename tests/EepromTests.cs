@@ -73,6 +73,12 @@ namespace Tests
             Assert.True(I2C.WriteRegisterEEPROM(0x1F0, data.Length, data, SPI: true));
 
             Assert.Equal(new byte[] { 0x5A }.Concat(data).Concat(new byte[] { 0x5A }), At(0x1EF, 102));
+
+            // Data that ends 2 bytes before the page end 0x800 is not cut there.
+            Fill(0x7F3, 13, 0x5A);
+            data = Pattern(12, 5);
+            Assert.True(I2C.WriteRegisterEEPROM(0x7F4, 10, data, SPI: true));
+            Assert.Equal(new byte[] { 0x5A }.Concat(data.Take(10)).Concat(new byte[] { 0x5A, 0x5A }), At(0x7F3, 13));
         }
 
         [Fact]

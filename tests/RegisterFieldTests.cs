@@ -61,6 +61,42 @@ namespace Tests
         }
 
         [Fact]
+        public void EveryTelnobexTabFieldIsInItsRegisterMap()
+        {
+            var system = Locator.SystemTab089;
+            var readback = Locator.ReadbackTab089;
+            foreach (object tab in new object[] { system, Locator.GPIOTab089, Locator.DACTab089, readback, Locator.FPGATab089 })
+                foreach (var property in tab.GetType().GetProperties().Where(p => p.DeclaringType == tab.GetType()))
+                    property.GetValue(tab);
+
+            var bridge = CypressBridgeBoard.BridgeRegisters;
+            foreach (var register in new[] { 0x16, 0xE6, 0xEB, 0xEC, 0xED, 0xF0 })
+                bridge[register] = 0;
+            readback.AUTOMUTE_FLAG_CH3_INTERRUPT_STATE = true;   // 0xE6 bit 2
+            readback.SS_FULL_RAMP_CH5_INTERRUPT_SOURCE = true;   // 0xEC bit 4
+            readback.MQA_AUTH_STATE_INTERRUPT_SOURCE = 2;        // 0xED bits 3-2
+            readback.GPIO_I_READ_6 = true;                       // 0xF0 bit 5
+            system.SS_FULL_RAMP_CH2_CLEAR = true;                // 0x16 bit 1
+            Assert.Equal(new byte[] { 0x02, 0x04, 0x00, 0x10, 0x08, 0x20 },
+                new[] { bridge[0x16], bridge[0xE6], bridge[0xEB], bridge[0xEC], bridge[0xED], bridge[0xF0] });
+        }
+
+        [Fact]
+        public void FieldPastBit31OfItsRegisterGroupChangesOnlyItsRegisters()
+        {
+            // THD_C2_3 is bits 63-48 of the group 0x5B..0x62: registers 0x61 and 0x62.
+            var dac = Locator.DACTab089;
+            var bridge = CypressBridgeBoard.BridgeRegisters;
+            for (int register = 0x5A; register <= 0x63; register++)
+                bridge[register] = 0xA5;
+
+            dac.THD_C2_3 = 0x1234;
+            Assert.Equal(new byte[] { 0xA5, 0xA5, 0xA5, 0xA5, 0xA5, 0xA5, 0xA5, 0x34, 0x12, 0xA5 },
+                Enumerable.Range(0x5A, 10).Select(r => bridge[r]).ToArray());
+            Assert.Equal(0x1234, dac.THD_C2_3);
+        }
+
+        [Fact]
         public void FpgaTabFieldsGoToTheFpgaDeviceWhileADeviceIsSelected()
         {
             // The FPGA tab passes its own I2C address, 254 (0xFE), to Get/SetProperty.

@@ -12,15 +12,13 @@ namespace welvivel.NormeLin.Logic.UI.Extentions
         /// Sets a number of bits of a byte at the specified index to the specified value
         /// </summary>
         /// <param name="b">Source byte</param>
-        /// <param name="bit">Position of the LSB of the bitfield. Valid ranges are between 0 and 31</param>
+        /// <param name="bit">Position of the LSB of the bitfield. Valid ranges are between 0 and 63</param>
         /// <param name="length">Length of the bitfield in bits.</param>
         /// <param name="value">Unsigned value to set.</param>
         /// <returns>New byte with the new value present in the bitfield specified</returns>
         public static ulong SetBits(this ulong b, int bit, int length, ulong value)
         {
-            // The start bit is capped at 31 though the type has 64 bits, so fields starting at bit
-            // 32 or above are rejected here.
-            if ((bit < 0) || (bit > 31) || (bit + length > 64))
+            if ((bit < 0) || (bit > 63) || (bit + length > 64))
                 throw new ArgumentOutOfRangeException(nameof(bit));
 
             // Example: b=0xFF, bit=4, length=2, value=1 gives mask 0x30, b&~mask=0xCF, result

@@ -367,8 +367,9 @@ namespace welvivel.NormeLin.Logic.UI.Models
         {
             try
             {
-                // The writer opens the file for overwrite and needs the folder to exist already;
-                // if it does not, the exception goes to the message box below.
+                // The writer opens the file for overwrite; the folder is created first on a new
+                // machine.
+                Directory.CreateDirectory(Path.GetDirectoryName(_config_dir));
                 using (StreamWriter outputFile = new StreamWriter(_config_dir))
                 {
                     // A path that itself holds a '/' would come back cut short on the next load,

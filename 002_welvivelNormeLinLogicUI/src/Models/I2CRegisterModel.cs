@@ -206,7 +206,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
          var subClass 	    = GetInstance(bankType, fieldType);
          var prop           = (PropertyType) field.GetValue(subClass);
 
-         uint registerValue = 0;
+         ulong registerValue = 0;
          byte readBackValue = 0;
          // This is the number of consecutive 8-bit registers the field spans. For example Index 6
          // and Length 4 gives (6+4-1)/8+1 = 2 registers, Register and Register+1.
@@ -216,8 +216,8 @@ namespace welvivel.NormeLin.Logic.UI.Models
          {
             ReadRegister((byte) (prop.Register + i),ref readBackValue,devAddress);
             // Registers are combined little-endian: Register+0 supplies bits 0-7, Register+1 bits
-            // 8-15, and so on. At most four registers fit the uint.
-            registerValue |= (uint) readBackValue << (8*i);
+            // 8-15, and so on. At most eight registers fit the ulong.
+            registerValue |= (ulong) readBackValue << (8*i);
          }
 
          // return the specific parameter bits            
@@ -248,7 +248,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
          prop.Data		  = propValue;
          field.SetValue(subClass, prop);
 
-         uint registerValue   = 0;
+         ulong registerValue  = 0;
          byte readBackValue   = 0;
          bool success         = false;
 
@@ -259,7 +259,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
          for (int i = 0; i < iRegCount; i++)
          {
             ReadRegister((byte) (prop.Register + i),ref readBackValue, devAddress);
-            registerValue |= (uint) readBackValue << (8*i);
+            registerValue |= (ulong) readBackValue << (8*i);
          }
 
          // Update register value with property value
@@ -727,10 +727,10 @@ namespace welvivel.NormeLin.Logic.UI.Models
 
                if (SPI)
                {
-                  // In SPI mode a packet that would run past the next 256-byte boundary is
+                  // In SPI mode a packet whose data would run past the next 256-byte boundary is
                   // shortened to end on that boundary. For example u32Addr 0x01F0 gives 256-0xF0+4
                   // = 20, meaning 16 data bytes up to 0x0200.
-                  if ((u32Addr >> 8) != ((u32Addr + u8Len) >> 8))
+                  if ((u32Addr >> 8) != ((u32Addr + u8Len - u8Head - 1) >> 8))
                   {
                      u8Len = byte.Parse(Convert.ToString(256 - (u32Addr & 0xFF) + 4));
                   }
@@ -2363,6 +2363,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
             else
             {
                var response = new byte[NUM_OF_REGISTERS + 1];
+               response[0] = 0xFF; // A TCPWrite that gave up without any reply reads as an error
                // Request is opcode 1 with count 1 for this address. The reply is a status byte
                // followed by data.
                TCPWrite(new byte[] { 0x01, 0x01, address }, ref response);
@@ -2414,6 +2415,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
       public bool WriteRegister_ADB(byte address, byte data, byte devAddress = 0x00)
       {
          var response = new byte[NUM_OF_REGISTERS + 1];
+         response[0] = 0xFF; // A TCPWrite that gave up without any reply reads as an error
          TCPWrite(new byte[] { 0x02, 0x01, address, data }, ref response);
 
          // A write is accepted only when the status is 0 and the daemon echoes the written byte.
@@ -2688,7 +2690,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
       /// </summary>
       /// <param name="regNumber">Register we are writing to</param>
       /// <param name="regValue">New value of the Register were writing </param>
-      private void AddRegisterSequence(byte regNumber, uint regValue)
+      private void AddRegisterSequence(byte regNumber, ulong regValue)
       {
          // Entries use the same "w 0xAA 0xVV;" syntax that CustomI2CCommand parses, so the
          // recorded sequence can be replayed as a script.

@@ -823,58 +823,58 @@ namespace welvivel.NormeLin.Logic.UI.Types.TELNOBEX
 
         /// <summary>
         /// Register 0x16 sits at the place in this block that holds the SS_FULL_RAMP bits in the
-        /// two mask blocks. The fields here use the DRE_FLAG name instead.
+        /// two mask blocks, and its fields carry the same name.
         /// </summary>
-        public PropertyType DRE_FLAG_CH8_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH8_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 7,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH7_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH7_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 6,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH6_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH6_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 5,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH5_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH5_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 4,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH4_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH4_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 3,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH3_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH3_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 2,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH2_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH2_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 1,
             Length = 1
         };
 
-        public PropertyType DRE_FLAG_CH1_CLEAR = new PropertyType
+        public PropertyType SS_FULL_RAMP_CH1_CLEAR = new PropertyType
         {
             Register = 0x16,
             Index = 0,

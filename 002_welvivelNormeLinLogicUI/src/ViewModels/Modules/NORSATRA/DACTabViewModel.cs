@@ -1781,10 +1781,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
             set
             {
-                // The int cast truncates. For example, -3.0 dB gives 4.3, is stored as 4 and reads
-                // back as -2.7 dB, so only values that land 1.3 dB off a whole number round-trip
-                // exactly.
-                DAC_ANALOG_VOLUME_MAIN = (int)-(value - 1.3);
+                // Rounded to the nearest count. For example, -3.0 dB gives 4.3, is stored as 4 and
+                // reads back as -2.7 dB, so only values that land 1.3 dB off a whole number
+                // round-trip exactly.
+                DAC_ANALOG_VOLUME_MAIN = (int)Math.Round(-(value - 1.3));
             }
         }
 
