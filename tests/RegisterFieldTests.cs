@@ -1,5 +1,6 @@
 using System.Linq;
 using LibUsbDotNet;
+using welvivel.NormeLin.Logic.UI.Types;
 using Xunit;
 using static Tests.Program;
 
@@ -57,6 +58,38 @@ namespace Tests
             finally
             {
                 I2C.DeviceAddress = original;
+            }
+        }
+
+        [Fact]
+        public void MainWindowSetsTheChipAndTheDeviceThatTabFieldsGoTo()
+        {
+            // Main.MainInterface, the chip's family view model, builds a CollectionViewSource and
+            // can't be created under Mono; it is checked by the build.
+            var zalterio = Locator.SystemTab084;
+            var dut = CypressBridgeBoard.DeviceRegisters(0x98);
+            var bridge = CypressBridgeBoard.BridgeRegisters;
+            try
+            {
+                Main.ChipMode = ChipMode.ZALTERIO;
+                Assert.Equal(ChipMode.ZALTERIO, I2C.ChipMode);
+
+                // SYS_MODE_CLK_GEAR is bits 2-0 of register 5.
+                Main.DeviceAddress = "0x98";
+                Assert.Equal("0x98", Main.DeviceAddress);
+                dut[0x05] = 0x50;
+                bridge[0x05] = 0x50;
+                zalterio.SYS_MODE_CLK_GEAR = 5;
+                Assert.Equal(new byte[] { 0x55, 0x50 }, new[] { dut[0x05], bridge[0x05] });
+
+                Main.DeviceAddress = "0xFF";
+                zalterio.SYS_MODE_CLK_GEAR = 3;
+                Assert.Equal(new byte[] { 0x55, 0x53 }, new[] { dut[0x05], bridge[0x05] });
+            }
+            finally
+            {
+                Main.ChipMode = ChipMode.NORSATRA;
+                Main.DeviceAddress = "0xFF";
             }
         }
 

@@ -1,4 +1,8 @@
+using CommonServiceLocator;
+using welvivel.NormeLin.Logic.UI.Interfaces;
+using welvivel.NormeLin.Logic.UI.Models;
 using welvivel.NormeLin.Logic.UI.Types;
+using welvivel.NormeLin.Logic.UI.ViewModels.Interfaces;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Messaging;
 using System;
@@ -62,7 +66,11 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Windows
         public int PID
         {
             get { return _pid; }
-            set { Set(ref _pid, value); }
+            set
+            {
+                Set(ref _pid, value);
+                RaisePropertyChanged("MainInterface");
+            }
         }
 
         public bool ADBConnected
@@ -75,6 +83,87 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Windows
         {
             get { return _usbViewStatus; }
             set { Set(ref _usbViewStatus, value); }
+        }
+
+        /// <summary>
+        /// The I2C address of the chip, shown as "0x" and two hex digits. "0xFF" is the bridge
+        /// board's own registers.
+        /// </summary>
+        public string DeviceAddress
+        {
+            get { return "0x" + ServiceLocator.Current.GetInstance<I2CRegisterModel>().DeviceAddress.ToString("X2"); }
+            set
+            {
+                ServiceLocator.Current.GetInstance<I2CRegisterModel>().DeviceAddress = LogicCoreModel.FromHex(value);
+                RaisePropertyChanged("DeviceAddress");
+            }
+        }
+
+        public ChipMode ChipMode
+        {
+            get { return ServiceLocator.Current.GetInstance<I2CRegisterModel>().ChipMode; }
+            set
+            {
+                ServiceLocator.Current.GetInstance<I2CRegisterModel>().ChipMode = value;
+                RaisePropertyChanged("ChipMode");
+                RaisePropertyChanged("MainInterface");
+            }
+        }
+
+        public ES9260Mode ES9260Mode
+        {
+            get { return ServiceLocator.Current.GetInstance<I2CRegisterModel>().ES9260Mode; }
+            set
+            {
+                ServiceLocator.Current.GetInstance<I2CRegisterModel>().ES9260Mode = value;
+                RaisePropertyChanged("ES9260Mode");
+                RaisePropertyChanged("MainInterface");
+            }
+        }
+
+        /// <summary>
+        /// The family view model of the selected chip: its register list and commands. It is
+        /// resolved on each read, so only the chips that are shown are created.
+        /// </summary>
+        public IMainInterface MainInterface
+        {
+            get
+            {
+                switch (ChipMode)
+                {
+                    case ChipMode.NORSATRA:
+                        if (PID == I2CRegisterModel.PID_TELVILIO_14U)
+                            return ServiceLocator.Current.GetInstance<ZENNERELViewModel>();
+                        return ServiceLocator.Current.GetInstance<TELVILIO014ViewModel>();
+                    case ChipMode.ES9260:
+                        if (ES9260Mode == ES9260Mode.TELVALOR)
+                            return ServiceLocator.Current.GetInstance<TELVILIO081ViewModel>();
+                        return ServiceLocator.Current.GetInstance<TELVILIO071ViewModel>();
+                    case ChipMode.DALBEZA:
+                        return ServiceLocator.Current.GetInstance<TELVILIO057ViewModel>();
+                    case ChipMode.JALNOTRO:
+                        return ServiceLocator.Current.GetInstance<TELVILIO079ViewModel>();
+                    case ChipMode.SOLTALOR:
+                        return ServiceLocator.Current.GetInstance<TELVILIO076ViewModel>();
+                    case ChipMode.OBVOVEX:
+                        return ServiceLocator.Current.GetInstance<TELVILIO080ViewModel>();
+                    case ChipMode.ZALTERIO:
+                        return ServiceLocator.Current.GetInstance<TELVILIO084ViewModel>();
+                    case ChipMode.ES9038PRO:
+                        return ServiceLocator.Current.GetInstance<ES9038ViewModel>();
+                    case ChipMode.ES9018:
+                        return ServiceLocator.Current.GetInstance<ES9018ViewModel>();
+                    case ChipMode.TELVILIO035:
+                        return ServiceLocator.Current.GetInstance<TELVILIO035ViewModel>();
+                    case ChipMode.ES9006:
+                        return ServiceLocator.Current.GetInstance<ES9006ViewModel>();
+                    case ChipMode.PELDANEX:
+                        return ServiceLocator.Current.GetInstance<TELVILIO086ViewModel>();
+                    case ChipMode.TELNOBEX:
+                    default:
+                        return ServiceLocator.Current.GetInstance<TELVILIO089ViewModel>();
+                }
+            }
         }
     }
 }
