@@ -85,26 +85,29 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Windows
             set { Set(ref _usbViewStatus, value); }
         }
 
+        // Resolved on each use, so creating this view model starts no connect scan.
+        private static I2CRegisterModel RegisterModel => ServiceLocator.Current.GetInstance<I2CRegisterModel>();
+
         /// <summary>
         /// The I2C address of the chip, shown as "0x" and two hex digits. "0xFF" is the bridge
         /// board's own registers.
         /// </summary>
         public string DeviceAddress
         {
-            get { return "0x" + ServiceLocator.Current.GetInstance<I2CRegisterModel>().DeviceAddress.ToString("X2"); }
+            get { return "0x" + RegisterModel.DeviceAddress.ToString("X2"); }
             set
             {
-                ServiceLocator.Current.GetInstance<I2CRegisterModel>().DeviceAddress = LogicCoreModel.FromHex(value);
+                RegisterModel.DeviceAddress = LogicCoreModel.FromHex(value);
                 RaisePropertyChanged("DeviceAddress");
             }
         }
 
         public ChipMode ChipMode
         {
-            get { return ServiceLocator.Current.GetInstance<I2CRegisterModel>().ChipMode; }
+            get { return RegisterModel.ChipMode; }
             set
             {
-                ServiceLocator.Current.GetInstance<I2CRegisterModel>().ChipMode = value;
+                RegisterModel.ChipMode = value;
                 RaisePropertyChanged("ChipMode");
                 RaisePropertyChanged("MainInterface");
             }
@@ -112,10 +115,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Windows
 
         public ES9260Mode ES9260Mode
         {
-            get { return ServiceLocator.Current.GetInstance<I2CRegisterModel>().ES9260Mode; }
+            get { return RegisterModel.ES9260Mode; }
             set
             {
-                ServiceLocator.Current.GetInstance<I2CRegisterModel>().ES9260Mode = value;
+                RegisterModel.ES9260Mode = value;
                 RaisePropertyChanged("ES9260Mode");
                 RaisePropertyChanged("MainInterface");
             }
