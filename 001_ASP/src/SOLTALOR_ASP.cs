@@ -116,8 +116,8 @@ namespace ASP
         public int custom_ram1_addr { get; set; }
         public int custom_ram2_addr { get; set; }
         /// <summary>
-        /// Address wrap point: an address that reaches exactly this value resets to 0. Only
-        /// equality is checked, so moving downward never wraps.
+        /// Address wrap point: an address that reaches exactly this value resets to 0. Moving
+        /// downward from 0 wraps to modulo - 1, or to the last table entry when modulo is not positive.
         /// </summary>
         public int modulo { get; set; }
 
@@ -660,9 +660,13 @@ namespace ASP
                     {
                         case TopOpcode.DEC_RAM1:
                             ramAddress1--;
+                            if (ramAddress1 < 0)
+                                ramAddress1 = (modulo > 0 ? modulo : RAM1.GetLength(1)) - 1;
                             break;
                         case TopOpcode.DEC_RAM2:
                             ramAddress2--;
+                            if (ramAddress2 < 0)
+                                ramAddress2 = (modulo > 0 ? modulo : RAM2.GetLength(1)) - 1;
                             break;
                         case TopOpcode.INC_RAM1:
                             ramAddress1++;
