@@ -11,8 +11,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
     public class CypressUsbModel : DigitalUsbBase
     {
         /// <summary>
-        /// Can be null after a failed connect or after CloseDevice; SendEp0 uses it without a
-        /// check.
+        /// Can be null after a failed connect or after CloseDevice; SendEp0 then returns false.
         /// </summary>
         public UsbDevice device;
         static UsbDeviceFinder deviceFinder;
@@ -172,6 +171,10 @@ namespace welvivel.NormeLin.Logic.UI.Models
         // Sends I2C data via EP0 (see Cypress's documentation)
         public override bool SendEp0(byte type, byte request, ushort value, ushort index, byte[] buf)
         {
+            if (ReferenceEquals(device, null))
+            {
+                return false;
+            }
             // value and index are cast to short for the setup packet, so values above 32767 keep
             // their bits but turn negative.
             UsbSetupPacket setupPacket = new UsbSetupPacket(type, request, (short)value, (short)index, (short)buf.Length);
