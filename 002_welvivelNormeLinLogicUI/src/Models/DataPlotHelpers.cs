@@ -195,6 +195,11 @@ namespace welvivel.NormeLin.Logic.UI.Models
         {
             ObservablePoint[] p_phase = new ObservablePoint[POINTS];
             Array.Copy(phase, p_phase, POINTS);
+            for (int i = 1; i < POINTS; i++)
+            {
+                double jump = p_phase[i].Y - p_phase[i - 1].Y;
+                p_phase[i] = new ObservablePoint(p_phase[i].X, p_phase[i].Y - 360.0 * Math.Round(jump / 360.0));
+            }
             ObservablePoint[] groupDelay = new ObservablePoint[POINTS];
             for (int i = 1; i < (POINTS - 1); i++)
             {
