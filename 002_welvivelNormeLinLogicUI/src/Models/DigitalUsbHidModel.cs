@@ -114,10 +114,19 @@ namespace welvivel.NormeLin.Logic.UI.Models
         public static extern bool HidD_GetPreparsedData(int HidDeviceObject, ref int PPreParsedData);
 
         [DllImport("hid.dll", SetLastError = true)]
+        private static extern bool HidD_GetPreparsedData(IntPtr HidDeviceObject, ref IntPtr PPreParsedData);
+
+        [DllImport("hid.dll", SetLastError = true)]
         public static extern bool HidP_GetCaps(int PPreParsedData, ref HIDP_CAPS PHidCaps);
 
         [DllImport("hid.dll", SetLastError = true)]
+        private static extern bool HidP_GetCaps(IntPtr PPreParsedData, ref HIDP_CAPS PHidCaps);
+
+        [DllImport("hid.dll", SetLastError = true)]
         public static extern bool HidD_FreePreparsedData(ref int PPreParsedData);
+
+        [DllImport("hid.dll", SetLastError = true)]
+        private static extern bool HidD_FreePreparsedData(IntPtr PPreParsedData);
 
         [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         internal static extern IntPtr RegisterDeviceNotification(IntPtr hRecipient, IntPtr NotificationFilter, Int32 Flags);
@@ -369,13 +378,13 @@ namespace welvivel.NormeLin.Logic.UI.Models
                                                      0,
                                                      IntPtr.Zero);
 
-                            int handle = 0;
+                            IntPtr handle = IntPtr.Zero;
 
                             // Preparsed data is needed only to read the capabilities and is
                             // released straight away.
-                            HidD_GetPreparsedData((int)this.deviceHandle.DangerousGetHandle(), ref handle);
+                            HidD_GetPreparsedData(this.deviceHandle.DangerousGetHandle(), ref handle);
                             HidP_GetCaps(handle, ref Capabilities);
-                            HidD_FreePreparsedData(ref handle);
+                            HidD_FreePreparsedData(handle);
 
                             // An interface without a 65-byte output or feature report cannot carry
                             // 64-byte payloads. The index is advanced here because continue jumps
