@@ -152,7 +152,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
 
             int t1 = 1;
             int t2 = data.Length - 1;
-            for (int i = (int)t1; i < (int)t2; i++)
+            for (int i = (int)t1; i < data.Length - 1; i++)
             {
                 if (data[i] > avg && t1 == 1) { t1 = i + margin; }
                 if (data[i] < avg && t1 != 1 && i > t1) { t2 = i - margin; }
@@ -372,6 +372,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
 
                 if (frequency_index_locs.Count < 50)
                 {
+                    frequency_index_locs.Clear();
                     for (int i = 0; i < frequency.Length; i++)
                     {
                         if (frequency[i] > (frequency_bins[fbins] - precision) && frequency[i] < (frequency_bins[fbins] + precision))
