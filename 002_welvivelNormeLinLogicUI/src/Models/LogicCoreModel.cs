@@ -648,7 +648,7 @@ namespace welvivel.NormeLin.Logic.UI.Models
                 }
                 else if (_i2CRegisterModel.ChipMode == ChipMode.ES9260)
                 {
-                    _numberOfRegisters = 140;
+                    _numberOfRegisters = 142;
                 }
                 else if (_i2CRegisterModel.ChipMode == ChipMode.DALBEZA)
                 {
