@@ -98,14 +98,14 @@ namespace welvivel.NormeLin.Logic.UI.Types.TELNOBEX
               DAC_MUTE_CH2 = new PropertyType() { Register = 0x56, Index = 1, Length = 1 },
               DAC_MUTE_CH1 = new PropertyType() { Register = 0x56, Index = 0, Length = 1 },
 
-              DAC_INVERT_CH8 = new PropertyType() { Register = 0x57, Index = 3, Length = 1 },
-              DAC_INVERT_CH7 = new PropertyType() { Register = 0x57, Index = 2, Length = 1 },
-              DAC_INVERT_CH6 = new PropertyType() { Register = 0x57, Index = 3, Length = 1 },
-              DAC_INVERT_CH5 = new PropertyType() { Register = 0x57, Index = 2, Length = 1 },
+              DAC_INVERT_CH8 = new PropertyType() { Register = 0x57, Index = 7, Length = 1 },
+              DAC_INVERT_CH7 = new PropertyType() { Register = 0x57, Index = 6, Length = 1 },
+              DAC_INVERT_CH6 = new PropertyType() { Register = 0x57, Index = 5, Length = 1 },
+              DAC_INVERT_CH5 = new PropertyType() { Register = 0x57, Index = 4, Length = 1 },
               DAC_INVERT_CH4 = new PropertyType() { Register = 0x57, Index = 3, Length = 1 },
               DAC_INVERT_CH3 = new PropertyType() { Register = 0x57, Index = 2, Length = 1 },
-              DAC_INVERT_CH2 = new PropertyType() { Register = 0x57, Index = 3, Length = 1 },
-              DAC_INVERT_CH1 = new PropertyType() { Register = 0x57, Index = 2, Length = 1 },
+              DAC_INVERT_CH2 = new PropertyType() { Register = 0x57, Index = 1, Length = 1 },
+              DAC_INVERT_CH1 = new PropertyType() { Register = 0x57, Index = 0, Length = 1 },
         //
         //Filter Shape/Bypass
         //
@@ -192,7 +192,7 @@ namespace welvivel.NormeLin.Logic.UI.Types.TELNOBEX
               MQA_CORE_SNIFFER_CLEAR = new PropertyType() { Register = 0x8D, Index = 3, Length = 1 },
               MQA_CORE_SNIFFER_ENABLE = new PropertyType() { Register = 0x8D, Index = 1, Length = 2 },
               MQA_ENABLE = new PropertyType() { Register = 0x8D, Index = 0, Length = 1 },
-              MQA_SHAPER_DEPTH_OFFSET = new PropertyType() { Register = 0x8E, Index = 4, Length = 5 },
+              MQA_SHAPER_DEPTH_OFFSET = new PropertyType() { Register = 0x8E, Index = 4, Length = 4 },
               MQA_SHAPER_BITS = new PropertyType() { Register = 0x8E, Index = 0, Length = 4 },
               MQB_PAYLOAD_LATCH = new PropertyType() { Register = 0x8F, Index = 7, Length = 1 },
               MQB_PAYLOAD_SEL = new PropertyType() { Register = 0x8F, Index = 4, Length = 3 },
