@@ -124,7 +124,7 @@ namespace welvivel.NormeLin.Logic.UI.Types.TELVALOR
         public PropertyType PLL_BYPASS_READ = new PropertyType { Register = 0xD4, Index = 23, Length = 1 };
         public PropertyType PLL_LOW_BW_READ = new PropertyType { Register = 0xD4, Index = 22, Length = 1 };
         public PropertyType PLL_CLK_IN_DIV_READ = new PropertyType { Register = 0xD4, Index = 12, Length = 9 };
-        public PropertyType PLL_CLK_FB_DIV_READ = new PropertyType { Register = 0xD4, Index = 0, Length = 20 };
+        public PropertyType PLL_CLK_FB_DIV_READ = new PropertyType { Register = 0xD4, Index = 0, Length = 12 };
         /// <summary>
         /// Bits 14 to 15, so 0xD8 is read as at least two bytes. SEL_CLK_IN takes bits 12 to 13 and
         /// CP_BIAS_SEL bits 9 to 10.
