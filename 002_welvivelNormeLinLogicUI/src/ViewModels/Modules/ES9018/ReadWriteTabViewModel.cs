@@ -834,7 +834,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ES9018
                 // This is the inverse of the getter. 0 dB maps to 2147483647 and -6.02 dB maps to
                 // about 1073741823. The cast to int truncates toward zero, so a round trip can
                 // come back slightly lower than the value entered.
-                MASTER_TRIM = (int)(System.Math.Pow(10, value / 20) * (System.Math.Pow(2, 31) - 1));
+                MASTER_TRIM = (int)System.Math.Min(System.Math.Pow(10, value / 20) * (System.Math.Pow(2, 31) - 1), int.MaxValue);
             }
         }
 
@@ -997,10 +997,11 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ES9018
                 propValue,
                 propName);
             // The change is raised only after the register model has been given the value, so
-            // bound controls read back what the model now holds. The name raised is the calling
-            // property's own name. A dB setter goes through its raw property, so the raw name is
+            // bound controls read back what the model now holds. The names raised are the calling
+            // property's own name and, where one exists, its dB view. A dB setter goes through its raw property, so the raw name is
             // the one passed here.
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         #endregion
     }
