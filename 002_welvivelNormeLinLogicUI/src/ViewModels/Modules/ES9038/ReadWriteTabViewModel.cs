@@ -716,7 +716,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ES9038
             _i2CRegisterModel.SetProperty(typeof(Register9038Bank), typeof(ReadWriteRegisters), propValue, propName, true, 0);
             // When a _DB wrapper sets its raw property, the name seen here is the raw property's
             // name, such as VOLUME1 and not VOLUME1_DB.
-            RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName) != null)
+                RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null)
+                RaisePropertyChanged(propName + "_DB");
         }
         #endregion
     }
