@@ -1404,8 +1404,38 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int PLL_INPUT_CLK
         {
-            get => (int)AlwaysOnGetProperty();
-            set => AlwaysOnSetProperty(value);
+            get => PllInputClkFromCode((int)AlwaysOnGetProperty());
+            set => AlwaysOnSetProperty(PllInputClkToCode(value));
+        }
+
+        private static int PllInputClkFromCode(int code)
+        {
+            switch (code)
+            {
+                case (0x01):
+                    return (int)PLLInputClk.SPDIF1;
+                case (0x02):
+                    return (int)PLLInputClk.DSD;
+                case (0x04):
+                    return (int)PLLInputClk.SPDIF0_QuadSpeed;
+                default:
+                    return (int)PLLInputClk.SPDIF0_Or_MCLK;
+            }
+        }
+
+        private static int PllInputClkToCode(int value)
+        {
+            switch (value)
+            {
+                case ((int)PLLInputClk.SPDIF1):
+                    return (0x01);
+                case ((int)PLLInputClk.DSD):
+                    return (0x02);
+                case ((int)PLLInputClk.SPDIF0_QuadSpeed):
+                    return (0x04);
+                default:
+                    return (0x00);
+            }
         }
 
         public RelayCommand RefreshMQACommand { get; private set; }
