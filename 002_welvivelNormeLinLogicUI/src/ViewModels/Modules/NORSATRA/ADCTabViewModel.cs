@@ -38,9 +38,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                 if (changeType == TELVILIO014ViewModelMessage.ChipModeUpdate
                 && changedSettings.Equals("True"))
                 {
-                    // The flags are plain auto-properties with no change notification, so bound
-                    // controls do not see the new values until some other notification re-reads
-                    // them.
+                    // The update raises change notifications for the flags, so bound controls
+                    // re-read the new values.
                     TELVILIO014ChipModeUpdate();
                     
                 }
@@ -787,6 +786,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
                     break;
             }
+            RaisePropertyChanged(nameof(ADC_CONFIGURATION_ENABLED));
+            RaisePropertyChanged(nameof(ADC_ANALOG_CONTROLS_ENABLE));
         }
         #endregion
     }
