@@ -606,6 +606,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                 ENHPA_OUT_ENABLE = true;
                 OC_ENABLE = true;
             }
+            RaisePropertyChanged(String.Empty);
         }
         #endregion
     }
