@@ -30,8 +30,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             _i2CRegisterModel = ServiceLocator.Current.GetInstance<I2CRegisterModel>();
             _telviLio014ViewModel = ServiceLocator.Current.GetInstance<TELVILIO014ViewModel>();
 
-            // The enable flags are plain auto-properties that raise no change notification. The
-            // values set here are what the bindings see when they are first read.
+            // The enable flags are plain auto-properties whose change notification is raised by
+            // TELVILIO014ChipModeUpdate. The values set here are what the bindings see when they
+            // are first read.
             TELVILIO014ChipModeUpdate();
 
             // The views are taken before the lists are filled. A default view follows later
@@ -2154,6 +2155,19 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                     CP_CLOCK_ENABLE = true;
                     break;
             }
+
+            RaisePropertyChanged("SPDIF_REGISTER_ENABLE");
+            RaisePropertyChanged("CH1_MIX_SEL_ENABLE");
+            RaisePropertyChanged("CH2_MIX_SEL_ENABLE");
+            RaisePropertyChanged("DAC_PAYLOAD_SELECT_ENABLE");
+            RaisePropertyChanged("MQA_TAB_ENABLE");
+            RaisePropertyChanged("MQA_ENABLE");
+            RaisePropertyChanged("MQA_REGISTERS_ENABLE");
+            RaisePropertyChanged("DRE_ENABLE");
+            RaisePropertyChanged("DAC_ASP_ENABLE_ENABLE");
+            RaisePropertyChanged("DAC_AMP_OC_ENABLE");
+            RaisePropertyChanged("AVC_ENABLE");
+            RaisePropertyChanged("CP_CLOCK_ENABLE");
         }
     }
 }
