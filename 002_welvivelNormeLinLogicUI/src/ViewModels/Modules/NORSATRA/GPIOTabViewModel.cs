@@ -974,9 +974,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         }
 
         /// <summary>
-        /// Sets which pin options the view offers for the selected chip variant; it only assigns
-        /// plain auto-properties, which raise no PropertyChanged, so bound controls pick up a
-        /// change only when they re-read them.
+        /// Sets which pin options the view offers for the selected chip variant; it assigns
+        /// plain auto-properties and then raises PropertyChanged for each, so bound controls
+        /// pick up the change.
         /// </summary>
         private void TELVILIO014ChipModeUpdate()
         {
@@ -999,6 +999,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                     GPIO14_ROW = 6;
                     break;
             }
+
+            RaisePropertyChanged(nameof(GPIO13_ENABLE));
+            RaisePropertyChanged(nameof(GPIO12_ENABLE));
+            RaisePropertyChanged(nameof(GPIO14_ROW));
         }
 
         #endregion
