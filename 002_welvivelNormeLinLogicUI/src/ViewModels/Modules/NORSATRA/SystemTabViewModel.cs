@@ -104,8 +104,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         }
 
         /// <summary>
-        /// Plain auto-property with no change notification; it is set only from
-        /// TELVILIO014ChipModeUpdate.
+        /// Plain auto-property; it is set only from TELVILIO014ChipModeUpdate, which raises its
+        /// change notification.
         /// </summary>
         public bool MICBIAS_SHUNT_ENABLED { get; set; } = false;
 
@@ -243,6 +243,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                 MICBIAS_SHUNT_ENABLED = true;
                 ACLK2_IN_SEL_ENABLED = true;
             }
+            RaisePropertyChanged(nameof(MICBIAS_SHUNT_ENABLED));
+            RaisePropertyChanged(nameof(ACLK2_IN_SEL_ENABLED));
         }
     }
 }
