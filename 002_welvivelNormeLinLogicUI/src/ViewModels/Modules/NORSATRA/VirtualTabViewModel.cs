@@ -49,8 +49,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         #endregion
 
         /// <summary>
-        /// Plain auto-property with no change notification, so a binding sees only the value it
-        /// reads first.
+        /// Plain auto-property; change notification for it is raised by the chip-mode update.
         /// </summary>
         public bool VIRTUAL_REGISTERS_ENABLE { get; set; } = false;
 
@@ -203,6 +202,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                 JACK_POLES_ENABLE = true;
                 VIRTUAL_REGISTERS_ENABLE = true;
             }
+            RaisePropertyChanged(nameof(JACK_POLES_ENABLE));
+            RaisePropertyChanged(nameof(VIRTUAL_REGISTERS_ENABLE));
         }
         // Common methods END
     }
