@@ -634,7 +634,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.OBVOVEX
 		//#Register CD
 		public bool PLL_OREG_VREF_1V8_AO
 		{
-			get { return Convert.ToBoolean(AOGetProperty()); }
+			get { return (_showSync ? Convert.ToBoolean(AOGetProperty()) : Convert.ToBoolean(PLLGetProperty())); }
 			set { AOSetProperty((byte)(value ? 1 : 0)); }
 		}
 		public bool PLL_OSCREG_PDB_AO
