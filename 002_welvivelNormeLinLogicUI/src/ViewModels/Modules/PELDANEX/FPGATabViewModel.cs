@@ -52,10 +52,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.PELDANEX
                 {
                     return -186.0;
                 }
-                else if (l_adc_volume_ctrl >= 8388607)
+                else if (l_adc_volume_ctrl >= int.MaxValue)
                 {
-                    // Any raw value at or above 8388607 reads as 0 dB, even though the ratio below
-                    // is taken against 2^31 - 1.
+                    // Raw int.MaxValue, 2^31 - 1, reads as 0 dB, matching the ratio below.
                     return 0.0;
                 }
                 else
