@@ -168,14 +168,15 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                     if (notification.Equals("True"))
                     {
                         TELVILIO076ChipModeUpdate();
+                        RaisePropertyChanged(string.Empty);
                     }
                 }
             });
         }
 
         /// <summary>
-        /// These flags and the register captions are plain auto-properties and raise no change
-        /// notification when the mode switches.
+        /// These flags and the register captions are plain auto-properties; the recall handler
+        /// refreshes all bindings after a mode switch.
         /// </summary>
         public bool CH_3_4_VISIBLE { get; set; }
         public bool ES984X_CHIP { get; set; }
@@ -3529,18 +3530,18 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
             switch (Channel)
             {
                 case 1:
-                    // The per-channel overload is called without awaiting it, so this method
-                    // completes before programming finishes.
-                    ADCProgram(ADCSelection.ADC1, s2m);
+                    // The per-channel overload is awaited, so this method completes after
+                    // programming finishes.
+                    await ADCProgram(ADCSelection.ADC1, s2m);
                     break;
                 case 2:
-                    ADCProgram(ADCSelection.ADC2, s2m);
+                    await ADCProgram(ADCSelection.ADC2, s2m);
                     break;
                 case 3:
-                    ADCProgram(ADCSelection.ADC3, s2m);
+                    await ADCProgram(ADCSelection.ADC3, s2m);
                     break;
                 case 4:
-                    ADCProgram(ADCSelection.ADC4, s2m);
+                    await ADCProgram(ADCSelection.ADC4, s2m);
                     break;
             }
         }
