@@ -35,7 +35,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
         }
 
         /// <summary>
-        /// A plain auto-property: setting it raises no change notification.
+        /// A plain auto-property; TELVILIO076ChipModeUpdate raises its change notification.
         /// </summary>
         public bool CH_3_4_VISIBLE { get; set; }
 
@@ -178,6 +178,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                     CH_3_4_VISIBLE = false;
                     break;
             }
+            RaisePropertyChanged(nameof(CH_3_4_VISIBLE));
         }
 
 
