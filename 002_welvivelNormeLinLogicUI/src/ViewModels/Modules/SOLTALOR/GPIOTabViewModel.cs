@@ -1036,6 +1036,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                GPIO_CFG_OPTIONS = GPIO_CFG_OPTIONS_9842;
                break;
          }
+         RaisePropertyChanged(nameof(GPIO_CFG_OPTIONS));
       }
       #endregion
 
