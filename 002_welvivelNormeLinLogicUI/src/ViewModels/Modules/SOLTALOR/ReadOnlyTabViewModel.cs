@@ -17,9 +17,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
 		I2CRegisterModel _i2CRegisterModel;
 		
 		/// <summary>
-		/// These flags have plain setters that raise no change notification. A binding reads them
-		/// only when it is first evaluated, so a later change of mode does not reach controls that
-		/// are already bound.
+		/// These flags have plain setters. TELVILIO076ChipModeUpdate raises a change notification
+		/// for them after setting them, so a later change of mode reaches controls that are
+		/// already bound.
 		/// </summary>
 		public bool ES984X { get; set; } = true;
 		public bool ES98X2 { get; set; } = true;
@@ -216,6 +216,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
 					break;
 				}
 			}
+			
+			RaisePropertyChanged(nameof(ES98X2));
+			RaisePropertyChanged(nameof(ES984X));
+			RaisePropertyChanged(nameof(ES9842));
 		}
 		
 		/// <summary>
