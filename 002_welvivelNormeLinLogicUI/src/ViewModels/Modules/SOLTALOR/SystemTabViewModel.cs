@@ -1062,8 +1062,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
 
         /// <summary>
         /// This method sets the variant flags, channel lists and register 5 title from the chip
-        /// mode currently held in the model. It only assigns values and raises no change
-        /// notifications, so bindings that were already read do not update from this call alone.
+        /// mode currently held in the model. It assigns the values and then raises change
+        /// notifications for them, so bindings that were already read update as well.
         /// </summary>
         private void TELVILIO076ChipModeUpdate()
         {
@@ -1131,6 +1131,14 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
                     REGISTER_5_NAME = "Register 5: RAW DATA AND SPDIF CONFIG";
                     break;
             }
+
+            RaisePropertyChanged(nameof(CH_3_4_VISIBLE));
+            RaisePropertyChanged(nameof(ES984X_CHIP));
+            RaisePropertyChanged(nameof(ES98X2_PRO_CHIP));
+            RaisePropertyChanged(nameof(ES9842_CHIP));
+            RaisePropertyChanged(nameof(CHANNEL_SUFFIXES));
+            RaisePropertyChanged(nameof(CHANNEL_OPTIONS));
+            RaisePropertyChanged(nameof(REGISTER_5_NAME));
         }
 
         /// <summary>
