@@ -43,15 +43,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELNOBEX
                     // or a negative ratio, which would give negative infinity or NaN.
                     return -186;
                 }
-                else if (code >= 8388607)
+                else if (code >= int.MaxValue)
                 {
-                    // Any code at or above 8388607 reads as 0 dB, so a readback of a large code
-                    // does not show the value that the formula below would give.
+                    // Only the top code, 2^31 - 1, reads as 0 dB, matching the formula below.
                     return 0;
                 }
-                // The reference is 2^31 - 1, not the 8388607 ceiling above, so the top code maps
-                // to about -48.2 dB; for example code 1073741823 gives 20 * log10(0.5), about
-                // -6.02 dB.
+                // The reference is 2^31 - 1, the same as in the setter; for example code
+                // 1073741823 gives 20 * log10(0.5), about -6.02 dB.
                 return 20 * Math.Log10(code / (Math.Pow(2, 31) - 1));
             }
             set
