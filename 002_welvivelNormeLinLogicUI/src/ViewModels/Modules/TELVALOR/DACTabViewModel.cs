@@ -121,9 +121,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
 
             set 
             { 
-                // Written with no floor or 0 dB pinning. For example, -12 dB gives 0.2512 × 32768
-                // = 8231.
-                MIX_VOLUME = (int)(Math.Pow(10.0, value / 20.0) * Math.Pow(2.0, 15.0));
+                // Written with no floor. 0 dB and above is capped at 0x7fff, the largest 15-bit
+                // value. For example, -12 dB gives 0.2512 × 32768 = 8231.
+                MIX_VOLUME = Math.Min(0x7fff, (int)(Math.Pow(10.0, value / 20.0) * Math.Pow(2.0, 15.0)));
             }
         }
 
