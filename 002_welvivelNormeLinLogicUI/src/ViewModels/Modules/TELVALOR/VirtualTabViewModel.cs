@@ -78,7 +78,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
       
         public int LOAD_L_IMP_CODE_DEC
         {
-             get { return Int16.Parse(LOAD_R_IMP_CODE.ToString("X2") + LOAD_L_IMP_CODE.ToString("X2"), System.Globalization.NumberStyles.HexNumber); }
+             get { return Int32.Parse(LOAD_R_IMP_CODE.ToString("X2") + LOAD_L_IMP_CODE.ToString("X2"), System.Globalization.NumberStyles.HexNumber); }
         }
        
         public string LOAD_L_IMP_CODE_STRING
