@@ -875,9 +875,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZALTERIO
             }
             set
             {
-                // Only an exact -42 maps to 0xFFFF (65535). That value reads back as about -42.14
+                // Any value of -42 dB or above maps to 0xFFFF (65535). That value reads back as about -42.14
                 // dB, not -42, because 65535/2^23 is just under 2^-7.
-                if (value == -42)
+                if (value >= -42d)
                 {
                     AUTOMUTE_LEVEL = 0xFFFF;
                 }
