@@ -1328,14 +1328,14 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                 if (propName.Equals("DAC_MASTER_MODE_DIV"))
                 {
                     // UI index 0 sets the divide-by-64 flag and then still writes raw 0 to the
-                    // divider field. Choosing 1–4 leaves the flag as it is, so the getter keeps
-                    // reporting 0 until the flag is cleared through its own property.
+                    // divider field. Choosing 1–4 clears the flag, so the chosen divider is used.
                     if (propValue == 0)
                     {
                         DAC_MASTER_MODE_DIV64 = true;
                     }
                     else
                     {
+                        DAC_MASTER_MODE_DIV64 = false;
                         switch (propValue)
                         {
                             case 1:
