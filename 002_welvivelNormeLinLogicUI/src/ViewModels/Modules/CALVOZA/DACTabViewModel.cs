@@ -111,9 +111,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.CALVOZA
             }
             set
             {
-                // No clamping is applied, unlike the channel volumes. For example, -6 dB writes
-                // 16422.
-                MIX_VOLUME = (int)(Math.Pow(10, value / 20) * Math.Pow(2, 15));
+                // 0 dB and above is capped at 0x7fff, the largest 15-bit value. For example, -6 dB
+                // writes 16422.
+                MIX_VOLUME = Math.Min(0x7fff, (int)(Math.Pow(10, value / 20) * Math.Pow(2, 15)));
             }
         }
         #endregion
