@@ -391,7 +391,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ES9038
             // Turns decibels back into a linear value scaled to 2^31 - 1. For example, -6 dB gives
             // about 0.501 * 2,147,483,647, which is about 1,076,291,388. The cast truncates toward
             // zero.
-            set => MASTER_TRIM = (int)(Math.Pow(10, value / 20) * (Math.Pow(2, 31) - 1));
+            set => MASTER_TRIM = (int)Math.Min(Math.Pow(10, value / 20) * (Math.Pow(2, 31) - 1), int.MaxValue);
         }
         /// <summary>
         /// The cast keeps only the low 16 bits as a signed value, so a raw value above 32767 reads

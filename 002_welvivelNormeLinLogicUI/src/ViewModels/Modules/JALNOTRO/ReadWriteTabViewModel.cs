@@ -379,8 +379,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
             // as about -6.02 dB.
             get => 20.0f * Math.Log10((double)MASTER_TRIM / (Math.Pow(2, 31) - 1));
             // Setting -6.02 dB gives 10^(-0.301) * 2147483647 ≈ 1073741823, and the cast truncates
-            // toward zero. Any value above 0 dB exceeds the int range.
-            set => MASTER_TRIM = (int)(Math.Pow(10, (value / 20.0f)) * (Math.Pow(2, 31) - 1));
+            // toward zero. Any value above 0 dB is capped at int.MaxValue.
+            set => MASTER_TRIM = (int)Math.Min(Math.Pow(10, (value / 20.0f)) * (Math.Pow(2, 31) - 1), int.MaxValue);
         }
         public string REGISTER_21_NAME { get; set; }
         public int GPIO_INPUT_SEL2
