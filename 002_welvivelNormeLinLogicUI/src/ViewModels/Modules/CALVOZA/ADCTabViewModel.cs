@@ -408,6 +408,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.CALVOZA
         {
             _i2CRegisterModel.SetProperty(typeof(Register071Bank), typeof(ADCRegisters), propValue, propName, true, 0);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         /// <summary>
         /// Same name-based lookup as ADCGetProperty, but in ReadOnlyRegisters.

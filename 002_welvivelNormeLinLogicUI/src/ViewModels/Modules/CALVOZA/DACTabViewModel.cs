@@ -709,6 +709,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.CALVOZA
             _i2CRegisterModel.SetProperty(typeof(Register071Bank), typeof(DACRegisters), propValue, propName, true, 0);
 
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         /// <summary>
         /// Status bits come from ReadOnlyRegisters rather than DACRegisters, so the same name

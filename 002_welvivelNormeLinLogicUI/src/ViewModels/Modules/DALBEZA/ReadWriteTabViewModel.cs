@@ -401,8 +401,9 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.DALBEZA
             }
             _i2CRegisterModel.SetProperty(typeof(Register057Bank), typeof(ReadWriteRegisters), propValue, propName);
             // For the private raw properties behind the dB wrappers, this raises the raw name,
-            // such as VOLUME_1, not the public dB name.
+            // such as VOLUME_1, and then the public dB name.
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         #endregion
     }

@@ -42,7 +42,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ES9006
             // current register state.
             get => DAC1_VOLUME * -0.5;
             // The write goes through DAC1_VOLUME, so the register update and its change
-            // notification use the raw property's name.
+            // notification use the raw property's name, then this one's.
             set => DAC1_VOLUME = (int)(value / -0.5);
         }
 
@@ -494,6 +494,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ES9006
         {
             _i2CRegisterModel.SetProperty(typeof(Register9006Bank), typeof(ReadWriteRegisters), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
     }
 }

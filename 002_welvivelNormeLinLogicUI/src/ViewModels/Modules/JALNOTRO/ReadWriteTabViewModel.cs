@@ -1537,6 +1537,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
             _i2CRegisterModel.SetProperty(typeof(Register079Bank), typeof(ReadWriteRegisters), propValue, propName, true);
 
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         /*
          * Alway's On Register Accesses

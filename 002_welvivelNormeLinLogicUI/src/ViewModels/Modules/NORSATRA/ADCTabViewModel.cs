@@ -744,6 +744,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             // so bindings that re-read get the updated register value.
             _i2CRegisterModel.SetProperty(typeof(Register014Bank), typeof(ADCRegisters), propValue, propName, true);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         /// <summary>

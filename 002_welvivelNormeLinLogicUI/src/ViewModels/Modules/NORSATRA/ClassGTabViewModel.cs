@@ -142,6 +142,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             }
             _i2CRegisterModel.SetProperty(typeof(Register014Bank), typeof(ClassGRegisters), propValue, propName, true, 0);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
     }
 }

@@ -2044,6 +2044,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
             _i2CRegisterModel.SetProperty(typeof(Register014Bank), typeof(DACRegisters), propValue, propName, true, 0);
 
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private void CreatePayloadLists()

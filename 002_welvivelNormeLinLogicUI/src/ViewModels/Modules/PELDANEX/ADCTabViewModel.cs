@@ -648,9 +648,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.PELDANEX
             // is written before the change notification, so a bound view re-reading the property
             // sees the new value.
             _i2CRegisterModel.SetProperty(typeof(Register086Bank), typeof(ADCRegisters), propValue, propName, true, 0);
-            // Only the raw property's name is raised here; the _DB properties rely on their
-            // setters calling the raw setter to produce this notification.
+            // The raw property's name is raised here, then its _DB property's name where one
+            // exists.
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         #endregion

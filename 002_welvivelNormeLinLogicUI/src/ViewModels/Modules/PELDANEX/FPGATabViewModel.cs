@@ -321,10 +321,11 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.PELDANEX
 
         private void FPGASetProperty(int propValue, [CallerMemberName] string propName = null)
         {
-            // Writes first, then raises the change for the calling property's name only;
-            // VOLUME_CTRL_DB gets its notification through the VOLUME_CTRL setter.
+            // Writes first, then raises the change for the calling property's name and for its
+            // _DB property, such as VOLUME_CTRL_DB.
             _i2CRegisterModel.SetProperty(typeof(Register086Bank), typeof(FPGARegisters), propValue, propName, true, 254);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         #endregion

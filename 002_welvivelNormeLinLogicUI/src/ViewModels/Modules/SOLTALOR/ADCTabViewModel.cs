@@ -4064,6 +4064,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
         {
             _i2CRegisterModel.SetProperty(typeof(Register076Bank), typeof(ADCCH1Registers), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ADCCH2GetProperty([CallerMemberName] string propName = null)
@@ -4075,6 +4076,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
         {
             _i2CRegisterModel.SetProperty(typeof(Register076Bank), typeof(ADCCH2Registers), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ADCCH3GetProperty([CallerMemberName] string propName = null)
@@ -4086,6 +4088,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
         {
             _i2CRegisterModel.SetProperty(typeof(Register076Bank), typeof(ADCCH3Registers), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ADCCH4GetProperty([CallerMemberName] string propName = null)
@@ -4097,6 +4100,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.SOLTALOR
         {
             _i2CRegisterModel.SetProperty(typeof(Register076Bank), typeof(ADCCH4Registers), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         /// <summary>

@@ -1876,6 +1876,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELNOBEX
             // The notification is raised after SetProperty returns, so bindings re-read the value
             // from the register model rather than from the value passed in here.
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
     }
 }

@@ -29,8 +29,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELNOBEX
 
         /// <summary>
         /// Derived view of VOLUME_CTRL in decibels; it stores nothing itself and every change goes
-        /// through the VOLUME_CTRL setter, which raises the change for VOLUME_CTRL only, not for
-        /// this property.
+        /// through the VOLUME_CTRL setter, which raises the change for VOLUME_CTRL and for this
+        /// property.
         /// </summary>
         public double VOLUME_CTRL_DB
         {
@@ -459,9 +459,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELNOBEX
             // The true argument and 254 are passed identically for every FPGA field, so all
             // properties here share the same write path.
             _i2CRegisterModel.SetProperty(typeof(Register089Bank), typeof(FPGARegisters), propValue, propName, true, 254);
-            // Only the caller's own name is raised; dependent properties such as VOLUME_CTRL_DB
-            // are not signalled by this call.
+            // The caller's own name is raised, then its _DB property's name, such as
+            // VOLUME_CTRL_DB.
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
     }
 }

@@ -248,6 +248,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         {
             _i2CRegisterModel.SetProperty(typeof(Register081Bank), typeof(ADCRegisters), propValue, propName, true, 0);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         // Read Only
         private int ReadOnlyGetProperty([CallerMemberName]string propName = null)

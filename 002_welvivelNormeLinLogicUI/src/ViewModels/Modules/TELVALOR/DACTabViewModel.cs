@@ -880,6 +880,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         {
             _i2CRegisterModel.SetProperty(typeof(Register081Bank), typeof(DACRegisters), propValue, propName, true);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ReadOnlyGetProperty([CallerMemberName] string propName = null)

@@ -700,6 +700,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVILIO035
             // notification is raised after every write.
             _i2CRegisterModel.SetProperty(typeof(Register035Bank), typeof(ReadWriteRegisters), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
         #endregion
     }

@@ -1521,6 +1521,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZALTERIO
             // typed.
             _i2CRegisterModel.SetProperty(typeof(Register084Bank), typeof(DACRegisters), propValue,propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
 

@@ -358,9 +358,10 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                 }
             }
             _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(ADCRegisters), propValue, propName);
-            // RaisePropertyChanged is called only for the raw property name, so a bound *_DB
-            // property is not notified when its backing property changes.
+            // RaisePropertyChanged is called for the raw property name and for its *_DB
+            // property, so a bound dB value follows its backing property.
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ADC2GetProperty([CallerMemberName] string propName = null)
@@ -389,6 +390,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
         {
             _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(ADC2Registers), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ReadOnlyGetProperty([CallerMemberName] string propName = null)

@@ -1393,6 +1393,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                 // already stored when change notification is raised for this property.
                 _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(DACRegisters), propValue, propName);
                 RaisePropertyChanged(propName);
+                if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
             }
             catch (Exception ex)
             {
@@ -1416,6 +1417,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
         {
             _i2CRegisterModel.SetProperty(typeof(Register014_UBank), typeof(DAC2Registers), propValue, propName);
             RaisePropertyChanged(propName);
+            if (GetType().GetProperty(propName + "_DB") != null) RaisePropertyChanged(propName + "_DB");
         }
 
         private int ReadOnlyGetProperty([CallerMemberName] string propName = null)
