@@ -108,11 +108,14 @@ namespace Tests
             Assert.Equal(new[] { 0.0, 0.0 }, asp.GetOutput(new[] { 1.0, 2.0 }));
         }
 
-        [Fact]
-        public void AddressWrapsToZeroOnReachingModulo()
+        // Up: 0, 1, then 2 wraps to 0. Down: 0, then -1 wraps to modulo - 1 = 1, then 0.
+        [Theory]
+        [InlineData(TopOpcode.INC_RAM1)]
+        [InlineData(TopOpcode.DEC_RAM1)]
+        public void AddressWrapsWithinModuloGoingUpOrDown(TopOpcode step)
         {
             var asp = new SOLTALOR_ASP(ASPPath.ASP1) { modulo = 2 };
-            asp.Add(Opcode.MUL_IN_RAM1, TopOpcode.INC_RAM1);
+            asp.Add(Opcode.MUL_IN_RAM1, step);
             asp.Add(Opcode.MOV_R0_ACC);
             asp.RAM1[0, 0] = 1; asp.RAM1[0, 1] = 2; asp.RAM1[0, 2] = 3;
             var outputs = Enumerable.Range(0, 3).Select(_ => asp.GetOutput(new[] { 1.0, 1.0 })[0]).ToArray();

@@ -84,6 +84,10 @@ namespace Tests
             Assert.Equal(5000, delay.Length);
             Assert.Equal(phase[4999].X, delay[4999].X);
             Assert.All(delay, p => Assert.Equal(1, p.Y, 9));
+
+            // H(z) = z^-2: the phase jumps by 360 degrees near fs/4, and the delay stays 2 samples.
+            phase = DataPlotHelpers.PhaseResponse(new[] { new double[] { 0, 0, 1, 0, 0 } }, 0, Fs);
+            Assert.All(DataPlotHelpers.GroupDelayResponse(phase, Fs), p => Assert.Equal(2, p.Y, 9));
         }
 
         // x[n] = 1 + 2 sin(2 pi 3 n / N). Unscaled forward transform with e^(-i): X[0] = N,

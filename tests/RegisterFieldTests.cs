@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using LibUsbDotNet;
 using welvivel.NormeLin.Logic.UI.Types;
@@ -112,6 +113,12 @@ namespace Tests
             system.SS_FULL_RAMP_CH2_CLEAR = true;                // 0x16 bit 1
             Assert.Equal(new byte[] { 0x02, 0x04, 0x00, 0x10, 0x08, 0x20 },
                 new[] { bridge[0x16], bridge[0xE6], bridge[0xEB], bridge[0xEC], bridge[0xED], bridge[0xF0] });
+
+            // DAC_INVERT_CHn is bit n - 1 of 0x57, one channel each.
+            bridge[0x57] = 0;
+            Locator.DACTab089.DAC_INVERT_CH1 = true;
+            Locator.DACTab089.DAC_INVERT_CH5 = true;
+            Assert.Equal(0x11, bridge[0x57]);
         }
 
         [Fact]
@@ -148,6 +155,14 @@ namespace Tests
                 Assert.Equal(0x95, fpgaDevice[0x05]);
                 Assert.Equal(0x15, dut[0x05]);
                 Assert.Equal(2, fpga.MODES_CORE1);
+
+                // VOLUME_CTRL is the 32-bit word at 0x00-0x03, 2^31 - 1 for 0 dB; -6 dB reads back
+                // as -6 dB, and the view bound to it is told.
+                var raised = new List<string>();
+                fpga.PropertyChanged += (s, e) => raised.Add(e.PropertyName);
+                fpga.VOLUME_CTRL_DB = -6;
+                Assert.Equal(-6, fpga.VOLUME_CTRL_DB, 6);
+                Assert.Equal(new[] { "VOLUME_CTRL", "VOLUME_CTRL_DB" }, raised);
             }
             finally
             {
