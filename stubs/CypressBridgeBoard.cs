@@ -292,7 +292,7 @@ namespace LibUsbDotNet
 
         private static void I2CTransfer(byte[] packet)
         {
-            var length = System.Math.Min((int)packet[0], packet.Length);
+            var length = System.Math.Min(packet[0], packet.Length);
             var registers = DeviceRegisters(At(packet, 1));
             var read = (At(packet, 1) & 0x01) != 0;
             if (read)

@@ -97,7 +97,7 @@ namespace welvivel.NormeLin.UI.Desktop.Windows
             if (generic_slider_DAC_ANALOG_VOLUME_MAIN != null)
             {
                 // Set slider tick step to 1DB step
-                generic_slider_DAC_ANALOG_VOLUME_MAIN.SliderTickFrequency  = (double)1;
+                generic_slider_DAC_ANALOG_VOLUME_MAIN.SliderTickFrequency  = 1;
             }
         }
         /// <summary>
@@ -109,7 +109,7 @@ namespace welvivel.NormeLin.UI.Desktop.Windows
             if (generic_slider_DAC_ANALOG_VOLUME_MAIN != null)
             {
                 // Set slider tick step to 2DB step
-                generic_slider_DAC_ANALOG_VOLUME_MAIN.SliderTickFrequency = (double)2;
+                generic_slider_DAC_ANALOG_VOLUME_MAIN.SliderTickFrequency = 2;
             }
         }
 

@@ -90,7 +90,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
          */
         public int CLK_GEAR
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool BIST_MODE
@@ -106,27 +106,27 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int SERIAL_LENGTH
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int SERIAL_MODE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int AUTO_SELECT
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int INPUT_SELECT
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int AUTOMUTE_CONFIG
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool ANALOG_AUTOMUTE
@@ -141,12 +141,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int CH2_MIX_SEL
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CH1_MIX_SEL
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool ANALOG_USE_SECONDARY
@@ -166,7 +166,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int ANALOG_VOLUME_MAIN
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double ANALOG_VOLUME_MAIN_DB
@@ -180,12 +180,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int AUTOMUTE_TIME
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         private int AUTOMUTE_LEVEL
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double AUTOMUTE_LEVEL_DB
@@ -196,7 +196,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int DITHER_SCALE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool DOP_ENABLE
@@ -206,12 +206,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int VOLUME_RATE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int FILTER_SHAPE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool BYPASS_STAGE_1
@@ -231,17 +231,17 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int GPIO2_CFG
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int GPIO1_CFG
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         private int ANALOG_VOLUME_SECONDARY
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double ANALOG_VOLUME_SECONDARY_DB
@@ -256,7 +256,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MASTER_DIV
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool FS128_MODE
@@ -266,7 +266,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int LOCK_SPEED
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool OC_SD_EN
@@ -276,7 +276,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int OC_SD_GAIN
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool DSD_1024
@@ -291,12 +291,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int DPLL_BW_SERIAL
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int DPLL_BW_DSD
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public string REGISTER_13_NAME { get; set; }
@@ -322,7 +322,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int PHASE_SHIFT
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool SOFT_START
@@ -342,12 +342,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int SOFT_START_TIME
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         private int VOLUME_1
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double VOLUME_1_DB
@@ -360,7 +360,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int VOLUME_2
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double VOLUME_2_DB
@@ -370,7 +370,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int MASTER_TRIM
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double MASTER_TRIM_DB
@@ -385,22 +385,22 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         public string REGISTER_21_NAME { get; set; }
         public int GPIO_INPUT_SEL2
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int GPIO_INPUT_SEL1
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int ABG_TUNE_2V
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int ABG_TUNE_1V
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public short THD_COMP_C2
@@ -417,7 +417,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int CP_SS_DELAY
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool ASRC_EN
@@ -452,7 +452,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int INVERT_GPIO
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool AUTO_CLK_GEAR
@@ -462,22 +462,22 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MAX_CLK_GEAR
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CP_CLK_SEL
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CP_CLK_EN
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CP_CLK_DIV
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool AMP_PDB_SS
@@ -492,12 +492,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int AMP_MODE_GPIO
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int AMP_MODE_DEFAULT
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool OCR_SD_MASK
@@ -542,7 +542,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int NCO_NUM
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool COEFF_STAGE
@@ -552,12 +552,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int COEFF_ADDR
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int PROG_COEFF_DATA
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool EVEN_STAGE2_COEFF
@@ -717,22 +717,22 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int STATE3_CTRL_SEL
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CLK_GEAR_MAX_THRESH
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CLK_GEAR_MIN_THRESH
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CP_SS2_DELAY
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public short THD_COMP_C2_CH2
@@ -762,7 +762,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int CG_DECAY_RATE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool CG_ENABLE
@@ -777,12 +777,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int CG_DECAY_DELAY
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int CG_THRESHOLD
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool BYPASS_CT
@@ -817,7 +817,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int NSMOS_DITHER_TYPE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool DWA_MODE_CH1_REG
@@ -862,7 +862,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int CH1_CROSSTALK_SCALE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double CH1_CROSSTALK_SCALE_DB
@@ -905,7 +905,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int CH2_CROSSTALK_SCALE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double CH2_CROSSTALK_SCALE_DB
@@ -1058,7 +1058,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int DRE_GAIN1
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double DRE_GAIN1_DB
@@ -1099,7 +1099,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int DRE_GAIN2
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double DRE_GAIN2_DB
@@ -1135,7 +1135,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int DRE_ON_THRESH
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double DRE_ON_THRESH_DB
@@ -1169,7 +1169,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         private int DRE_OFF_THRESH
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public double DRE_OFF_THRESH_DB
@@ -1206,7 +1206,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int DRE_DECAY_RATE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool MQA_ENABLE
@@ -1216,17 +1216,17 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MQA_PALETTE_INDEX_REG
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int MQA_OUT_DELAY
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int MQA_SHAPER_DEPTH_OFFSET
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool PROG_COEFF_EN_ALLOW_MQA
@@ -1241,7 +1241,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MQA_CORE_SNIFFER_ENABLED
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool MQA_USE_REGISTERS
@@ -1266,12 +1266,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MQA_SHAPER_DEPTH_REG
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int MQA_SHAPER_TYPE_REG
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool MQA_OVERRIDE_SHAPER_DEPTH
@@ -1286,7 +1286,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MQA_SHAPER_BITS
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public bool ENABLE_PROG_COEFF_GROUP_DELAY
@@ -1296,12 +1296,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int MQA_GROUP_DELAY
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         public int IIR_DITHER_SCALE
         {
-            get => (int)ReadWriteGetProperty();
+            get => ReadWriteGetProperty();
             set => ReadWriteSetProperty(value);
         }
         /*
@@ -1324,12 +1324,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int PLL_VCOP_BIAS_SEL
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public int PLL_VCO_BIAS_SEL
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public bool PLL_BYPASS
@@ -1344,27 +1344,27 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int PLL_CLK_IN_DIV
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public int PLL_CLK_FB_DIV
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public int PLL_PFD_DELAY_SEL
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public int PLL_CP_BIAS_SEL
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public int PLL_CLK_OUT_DIV
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public bool PLL_HV_REG_BYPASS
@@ -1389,7 +1389,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int PLL_VREF_SEL
         {
-            get => (int)AlwaysOnGetProperty();
+            get => AlwaysOnGetProperty();
             set => AlwaysOnSetProperty(value);
         }
         public bool SEL_DAC_CLKIN
@@ -1404,7 +1404,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
         }
         public int PLL_INPUT_CLK
         {
-            get => PllInputClkFromCode((int)AlwaysOnGetProperty());
+            get => PllInputClkFromCode(AlwaysOnGetProperty());
             set => AlwaysOnSetProperty(PllInputClkToCode(value));
         }
 
@@ -1458,7 +1458,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
          */
         int ReadWriteGetProperty([CallerMemberName]string propName = null)
         {
-            var val = (int)_i2CRegisterModel.GetProperty(typeof(Register079Bank), typeof(ReadWriteRegisters), propName);
+            var val = _i2CRegisterModel.GetProperty(typeof(Register079Bank), typeof(ReadWriteRegisters), propName);
             // PLL input clock codes are 0, 1, 2 and 4; any other code reads as SPDIF0_Or_MCLK.
             if (propName.Equals(nameof(PLL_INPUT_CLK)))
             {
@@ -1490,7 +1490,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
                         return (int)FilterShape.Slow;
                 }
             }
-            else return (int)val;
+            else return val;
 
         }
         void ReadWriteSetProperty(int propValue, [CallerMemberName]string propName = null)
@@ -1580,7 +1580,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
             }
             else
             {
-                var val = (int)_i2CRegisterModel.GetProperty(typeof(Register079Bank), typeof(AlwaysOnRegisters), propName);
+                var val = _i2CRegisterModel.GetProperty(typeof(Register079Bank), typeof(AlwaysOnRegisters), propName);
                 // The chip's bias-select codes skip 4 and 5. S4 and S5 map to 6 and 7, and any
                 // other raw code reads as S3. This mapping applies only outside always-on mode.
                 if (propName.Equals(nameof(PLL_CP_BIAS_SEL)))
@@ -1603,7 +1603,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.JALNOTRO
                             return (int)PLLCpBiasSel.S3;
                     }
                 }
-                else return (int)val;
+                else return val;
             }
 
         }

@@ -28,13 +28,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int ASP_AUX_STEP_SIZE
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 
         public int ASP_AUX_CUSTOM_ADDR
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 
@@ -70,31 +70,31 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int ASP_PROGRAM
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 
         public int ASP_PROGRAM_ADDR
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 
         public int ASP_COEFF_CH1
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 
         public int ASP_COEFF_CH2
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 
         public int ASP_COEFF_ADDR
         {
-            get { return (int)ASPGetProperty(); }
+            get { return ASPGetProperty(); }
             set { ASPSetProperty(value); }
         }
 

@@ -74,7 +74,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         /// </summary>
         public int MIC_REG_GAIN
         {
-            get { return (int)JDETGetProperty(); }
+            get { return JDETGetProperty(); }
             set { JDETSetProperty(value); }
         }
 
@@ -179,7 +179,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         /// </summary>
         public int JDET_CLK_CTR_SEL
         {
-            get { return (int)JDETGetProperty(); }
+            get { return JDETGetProperty(); }
             set { JDETSetProperty(value); }
         }
 
@@ -215,7 +215,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int JDET_RAMP_SPEED
         {
-            get { return (int)JDETGetProperty(); }
+            get { return JDETGetProperty(); }
             set { JDETSetProperty(value); }
         }
 
@@ -269,19 +269,19 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int MIC_REG_PDB_LOW
         {
-            get { return (int)JDETGetProperty(); }
+            get { return JDETGetProperty(); }
             set { JDETSetProperty(value); }
         }
 
         public int MIC_REG_PDB_HIGH
         {
-            get { return (int)JDETGetProperty(); }
+            get { return JDETGetProperty(); }
             set { JDETSetProperty(value); }
         }
 
         public int JDET_REF_STEP_SIZE
         {
-            get { return (int)JDETGetProperty(); }
+            get { return JDETGetProperty(); }
             set { JDETSetProperty(value); }
         }
 
@@ -291,12 +291,12 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         /// </summary>
         public int RO_JDET_REF_HOLD
         {
-            get { return (int)ReadOnlyGetProperty(); }
+            get { return ReadOnlyGetProperty(); }
             set { ReadOnlySetProperty(value); }
         }
         public int RO_JDET_REF
         {
-            get { return (int)ReadOnlyGetProperty(); }
+            get { return ReadOnlyGetProperty(); }
             set { ReadOnlySetProperty(value); }
         }
 
@@ -310,7 +310,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int RO_JDET_LOG
         {
-            get { return (int)ReadOnlyGetProperty(); }
+            get { return ReadOnlyGetProperty(); }
             set { ReadOnlySetProperty(value); }
         }
 

@@ -52,13 +52,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         /// </summary>
         public int MUX_BIAS_SEL
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 
         public int MUX_L_INPUT_SEL
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 
@@ -67,31 +67,31 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         /// </summary>
         public int MUX_L_GAIN
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 
         public int MUX_R_INPUT_SEL
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 
         public int MUX_R_GAIN
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 
         public int MUX_MIC_INPUT_SEL
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 
         public int MUX_MIC_GAIN
         {
-            get { return (int)MUXGetProperty(); }
+            get { return MUXGetProperty(); }
             set { MUXSetProperty(value); }
         }
 

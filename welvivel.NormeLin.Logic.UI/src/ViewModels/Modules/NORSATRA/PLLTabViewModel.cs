@@ -84,38 +84,38 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int VCO_FREQ_BAND
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
         public int VCO_BIAS_SEL
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
         public int CLK_IN_DIV
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
 
         public int CLK_FB_DIV
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
         public int PFD_DELAY_SEL
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
         public int PLL_SEL_CLKIN
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
@@ -127,13 +127,13 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int CP_BIAS_SEL
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
         public int CLK_OUT_DIV
         {
-            get { return (int)PLLGetProperty(); }
+            get { return PLLGetProperty(); }
             set { PLLSetProperty(value); }
         }
 
@@ -162,40 +162,40 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int SYNC_VCO_V2I_BIAS
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
         public int SYNC_VCO_V2I_CUR
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
 
         public int SYNC_CLK_IN_DIV
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
 
         public int SYNC_CLK_FB_DIV
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
 
         public int SYNC_PFD_DELAY_SEL
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
         public int SYNC_PLL_SEL_CLKIN
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
@@ -207,14 +207,14 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int SYNC_CP_BIAS_SEL
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 
 
         public int SYNC_CLK_OUT_DIV
         {
-            get { return (int)SyncGetProperty(); }
+            get { return SyncGetProperty(); }
             set { SyncSetProperty(value); }
         }
 

@@ -28,37 +28,37 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         public int PWM1_COUNT
         {
-            get { return (int)PWMGetProperty(); }
+            get { return PWMGetProperty(); }
             set { PWMSetProperty(value); }
         }
 
         public int PWM1_FREQ
         {
-            get { return (int)PWMGetProperty(); }
+            get { return PWMGetProperty(); }
             set { PWMSetProperty(value); }
         }
 
         public int PWM2_COUNT
         {
-            get { return (int)PWMGetProperty(); }
+            get { return PWMGetProperty(); }
             set { PWMSetProperty(value); }
         }
 
         public int PWM2_FREQ
         {
-            get { return (int)PWMGetProperty(); }
+            get { return PWMGetProperty(); }
             set { PWMSetProperty(value); }
         }
 
         public int PWM3_COUNT
         {
-            get { return (int)PWMGetProperty(); }
+            get { return PWMGetProperty(); }
             set { PWMSetProperty(value); }
         }
 
         public int PWM3_FREQ
         {
-            get { return (int)PWMGetProperty(); }
+            get { return PWMGetProperty(); }
             set { PWMSetProperty(value); }
         }
 

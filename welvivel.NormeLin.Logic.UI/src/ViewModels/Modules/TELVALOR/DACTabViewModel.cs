@@ -247,7 +247,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         public int BIT_START
         {
 
-            get =>(int)DACGetProperty();
+            get =>DACGetProperty();
             set => DACSetProperty(value);
         }
 

@@ -68,73 +68,73 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         public bool SOFT_RESET
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool AO_CONFIGURE_PLL
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool I2C_BRIDGED
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool MCU_CONFIGURE_PLL
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DISABLE_JDET
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_DAC
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_ADC
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool BIST_MODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool PDM_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ADC_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ADC_CLK_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_CLK_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
@@ -144,85 +144,85 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         public int DAC_CLK_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int ADC_CLK_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int ADC_INT_23_BIAS
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int ADC_INT1_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int ADC_SUM_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool ADC_3RD_ENB
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public int ADC_COMP_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int ADC_IDAC_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int ADC_IDAC_VREF_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool ADC_USE_STATE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ADC_USE_DWA
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ADC_USE_DITHER
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ADC_DITH_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool MUX_PGA_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
@@ -232,7 +232,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         public int MUX_PGA_INPUT_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
@@ -242,210 +242,210 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         public int MUX_PGA_GAIN_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int MUX_PGA_BIAS_SEL
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public int PDB_XOSC_PDB_XCMP
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool DAC_DRE_DETECT1_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_AUTOMUTE2_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_AUTOMUTE1_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_VOL_MIN2_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_VOL_MIN1_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DOP_VALID_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool OCP_INTERRUPT_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool MCU_INTERRUPT_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_REF_FULLSCALE_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_BD_COMP_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_MD_COMP_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_WU_DFF2_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_WU_DFF1_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_GND_COMP_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool SS_FULL_RAMP_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_DRE_DETECT2_MASKP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
         public bool DAC_DRE_DETECT1_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_AUTOMUTE2_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_AUTOMUTE1_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_VOL_MIN2_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_VOL_MIN1_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DOP_VALID_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool OCP_INTERRUPT_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool MCU_INTERRUPT_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_REF_FULLSCALE_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_BD_COMP_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_MD_COMP_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_WU_DFF2_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_WU_DFF1_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_GND_COMP_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool SS_FULL_RAMP_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_DRE_DETECT2_MASKN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
@@ -456,313 +456,313 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         public bool DAC_DRE_DETECT1_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_AUTOMUTE2_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_AUTOMUTE1_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_VOL_MIN2_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_VOL_MIN1_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DOP_VALID_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool OCP_INTERRUPT_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool MCU_INTERRUPT_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_REF_FULLSCALE_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_BD_COMP_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_MD_COMP_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_WU_DFF2_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_WU_DFF1_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool JDET_GND_COMP_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool SS_FULL_RAMP_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DAC_DRE_DETECT2_CLEAR
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_ADC_64FS
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_DRE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_AUTOMUTE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_VC
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_I2S_MASTER
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_DOP_DECODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_DAC_64FS
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_FIR_2X
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool INVERT_I2S_ENC_BCK
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool INVERT_TDM_DEC_BCK
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_I2S_ENCODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_I2S_BCK_DECODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_SPDIF_ENCODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_LP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_HP
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_I2S_MASTER_ENCODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool SELECT_PDM_5050
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool SELECT_PDM_HALF
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public int SELECT_PDM_NUM
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool ENABLE_PDM
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool ENABLE_DSD
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool SELECT_MENC_HALF
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public int SELECT_MENC_NUM
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool SELECT_IDAC_HALF
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public int SELECT_IDAC_NUM
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool SELECT_ADC_HALF
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public int SELECT_ADC_NUM
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool CP_MODE
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool CP_EN
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public int CP_CLK_DIV
         {
-            get { return (int)SystemGetProperty(); }
+            get { return SystemGetProperty(); }
             set { SystemSetProperty(value); }
         }
 
         public bool FORCE_ADC_ICG_SYNC
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool FORCE_DAC_ICG_SYNC
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DRE_FORCE2
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool DRE_FORCE1
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool FORCE_FIR_RESYNC
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
         public bool LOAD_MB_REGISTERS
         {
-            get { return Convert.ToBoolean((int)SystemGetProperty()); }
+            get { return Convert.ToBoolean(SystemGetProperty()); }
             set { SystemSetProperty(Convert.ToByte(value)); }
         }
 
@@ -775,7 +775,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         public int REV_ID
         {
-            get { return (int)ReadRegisterGetProperty(); }
+            get { return ReadRegisterGetProperty(); }
         }
 
         #endregion
@@ -793,7 +793,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         {
             // The model's value is cast to int, so every field, including the booleans, comes back
             // as a number first.
-            int currentValue = (int)_i2CRegisterModel.GetProperty(typeof(Register081Bank),
+            int currentValue = _i2CRegisterModel.GetProperty(typeof(Register081Bank),
                                                                   typeof(SystemRegisters),
                                                                   propName);
 
@@ -928,7 +928,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.TELVALOR
         /// </summary>
         private int ReadRegisterGetProperty([CallerMemberName] string propName = null)
         {
-            int currentValue = (int)_i2CRegisterModel.GetProperty(typeof(Register081Bank),
+            int currentValue = _i2CRegisterModel.GetProperty(typeof(Register081Bank),
                                                                   typeof(ReadOnlyRegisters),
                                                                   propName);
             return currentValue;

@@ -162,7 +162,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
         /// </summary>
         private int SystemGetProperty([CallerMemberName] string propName = null)
         {
-            int value = (int)_i2CRegisterModel.GetProperty(typeof(Register014_UBank), typeof(SystemRegisters), propName);
+            int value = _i2CRegisterModel.GetProperty(typeof(Register014_UBank), typeof(SystemRegisters), propName);
 
             // The OSC_DRV register values are mapped to the GUI's Power Ratio selections; unknown values (such as -1, 0xFFFFFFFF) fall back to 0 so the GUI does not crash
             if (propName.Equals("OSC_DRV"))

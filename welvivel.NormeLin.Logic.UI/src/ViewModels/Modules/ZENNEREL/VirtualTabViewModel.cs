@@ -131,7 +131,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
         /// </summary>
         private int VirtualGetProperty([CallerMemberName] string propName = null)
         {
-            return (int)_i2CRegisterModel.GetProperty(typeof(Register014_UBank), typeof(VirtualRegisters), propName);
+            return _i2CRegisterModel.GetProperty(typeof(Register014_UBank), typeof(VirtualRegisters), propName);
         }
 
         private void VirtualSetProperty(int propValue, [CallerMemberName] string propName = null)
