@@ -149,17 +149,17 @@ namespace ASP
         public void Add(Opcode op = Opcode.NOP, TopOpcode top = TopOpcode.NOP,
             NopOpcode nop = 0, InpCode in1 = InpCode.FIR_CH1, InpCode in2 = InpCode.FIR_CH2)
         {
-            ushort optime;
-            optime = (ushort)op;
+            ushort word;
+            word = (ushort)op;
             // Bits 5-7 carry the nop code when the opcode is NOP and the top code otherwise, so
             // the argument that does not apply is ignored.
-            if (optime == 0)
-                optime |= (ushort)((short)nop << 5);
+            if (word == 0)
+                word |= (ushort)((short)nop << 5);
             else
-                optime |= (ushort)((short)top << 5);
-            optime |= (ushort)((short)in1 << 11);
-            optime |= (ushort)((short)in2 << 8);
-            program.Add(optime);
+                word |= (ushort)((short)top << 5);
+            word |= (ushort)((short)in1 << 11);
+            word |= (ushort)((short)in2 << 8);
+            program.Add(word);
         }
 
         public void Add(EndCode end = EndCode.END)

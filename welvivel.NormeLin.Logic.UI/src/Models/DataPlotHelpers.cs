@@ -126,13 +126,13 @@ namespace welvivel.NormeLin.Logic.UI.Models
             double s2 = Math.Sin(4 * w);
 
 
-            double reable = b2 * s1 + b3 * s2;
-            double reabe = b1 + b2 * c1 + b3 * c2;
+            double numImag = b2 * s1 + b3 * s2;
+            double numReal = b1 + b2 * c1 + b3 * c2;
 
-            double imable = a2 * s1 + a3 * s2;
-            double imabe = 1.0 + a2 * c1 + a3 * c2;
+            double denImag = a2 * s1 + a3 * s2;
+            double denReal = 1.0 + a2 * c1 + a3 * c2;
             // Gives the linear |H(e^jω)|; callers turn it into dB with 20·log10.
-            return Math.Sqrt((Square(reabe) + Square(reable)) / (Square(imabe) + Square(imable)));
+            return Math.Sqrt((Square(numReal) + Square(numImag)) / (Square(denReal) + Square(denImag)));
 
         }
 

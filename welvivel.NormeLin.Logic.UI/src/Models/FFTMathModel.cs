@@ -230,18 +230,18 @@ namespace welvivel.NormeLin.Logic.UI.Models
                     }
 
 
-                    foreach (var bit in trim_loc)
+                    foreach (var gapIndex in trim_loc)
                     {
                         // Only gaps in the first or last 10% of the matches trim; gaps in the
                         // middle are kept. Example with 100 matches: a gap after match 5 moves
                         // start to 6, and a gap after match 95 sets end to 95.
-                        if (bit < Math.Round((double)current_bin.Length * 0.1))
+                        if (gapIndex < Math.Round((double)current_bin.Length * 0.1))
                         {
-                            start = bit + 1;
+                            start = gapIndex + 1;
                         }
-                        else if (bit > Math.Round((double)current_bin.Length * 0.9))
+                        else if (gapIndex > Math.Round((double)current_bin.Length * 0.9))
                         {
-                            end = bit;
+                            end = gapIndex;
                             break;
                         }
                     }
