@@ -35,8 +35,8 @@ namespace welvivel.NormeLin.Logic.UI
         /// on the first GetInstance call and injects registered constructor parameters then. Moving
         /// lines within this block is therefore harmless, but every type a constructor needs must
         /// be registered somewhere in it. SimpleIoc.Default is process-wide, and registering the
-        /// same type twice throws. If a second ViewModelLocator is created, for example when XAML
-        /// declares it again, this constructor will fail at the first Register call.
+        /// same type again does nothing. If a second ViewModelLocator is created, for example when
+        /// XAML declares it again, it shares the instances of the first.
         /// </summary>
         public ViewModelLocator()
         {
