@@ -53,8 +53,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
 
         #region Enable Control
         /// <summary>
-        /// Auto-property that TELVILIO014ChipModeUpdate sets according to the chip variant. Changing it
-        /// raises no change notification.
+        /// Auto-property that TELVILIO014ChipModeUpdate sets according to the chip variant and then
+        /// raises its change notification.
         /// </summary>
         public bool ADC_CONFIGURATION_ENABLED { get; set; } = false;
         /// <summary>
