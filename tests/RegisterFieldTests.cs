@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using LibUsbDotNet;
 using welvivel.NormeLin.Logic.UI.Types;
+using welvivel.NormeLin.Logic.UI.Types.ZENNEREL;
 using Xunit;
 using static Tests.Program;
 
@@ -54,6 +55,13 @@ namespace Tests
                     AssertBoard(board, 0x48, 0xC3, 0xA6);
                     Assert.Equal(written + "0x48(72) Data: 0xA6C3", Main.DebugMessages.Last());
                     Assert.Equal(0x2C3, telvalor.BIT_START);
+
+                    // ZENNEREL's EXP_OUTPUT is 0xAA:0xA9, past the mux selectors at 0xA7 and
+                    // EXP_BITS1 at 0xA8.
+                    Seed(board, 0xA7);
+                    I2C.SetProperty(typeof(Register014_UBank), typeof(AnalogRegisters), 0x1234, "EXP_OUTPUT");
+                    AssertBoard(board, 0xA7, 0x5A, 0xA5);
+                    AssertBoard(board, 0xA9, 0x34, 0x12);
                 }
             }
             finally
@@ -137,7 +145,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FpgaTabFieldsGoToTheFpgaDeviceWhileADeviceIsSelected()
+        public void FpgaTabFieldsGoToTheFpgaDeviceWhateverDeviceIsSelected()
         {
             // The FPGA tab passes its own I2C address, 254 (0xFE), to Get/SetProperty.
             var fpga = Locator.FPGATab086;
@@ -146,6 +154,13 @@ namespace Tests
             var original = I2C.DeviceAddress;
             try
             {
+                // The bridge's own registers are not the FPGA's.
+                I2C.DeviceAddress = 0xFF;
+                CypressBridgeBoard.BridgeRegisters[0x05] = 0x15;
+                fpgaDevice[0x05] = 0x15;
+                fpga.MODES_CORE1 = 1;
+                Assert.Equal(new byte[] { 0x55, 0x15 }, new[] { fpgaDevice[0x05], CypressBridgeBoard.BridgeRegisters[0x05] });
+
                 I2C.DeviceAddress = 0x90;
                 dut[0x05] = 0x15;
                 fpgaDevice[0x05] = 0x15;

@@ -18,7 +18,6 @@ namespace Tests
             bridge[0x10] = 0;
             dut[0x11] = 0;
             dut[0x20] = dut[0x21] = 0;
-            CypressBridgeBoard.DeviceRegisters(0x94)[0x30] = 0x77;
 
             Assert.True(I2C.CustomI2CCommand("w 0x10 0x3C"));
             Assert.Equal(0x3C, bridge[0x10]);
@@ -28,6 +27,12 @@ namespace Tests
             Assert.Equal(0x4D, dut[0x11]);
             Assert.Equal("I2C Write -  DevAddr: 0x92 Addr: 0x11(17) Data: 0x4D", LastMessage);
             Assert.Equal(0xFF, I2C.DeviceAddress);
+
+            // A read line's device is read while DeviceAddress is the bridge's 0xFF too.
+            CypressBridgeBoard.BridgeRegisters[0x30] = 0x11;
+            CypressBridgeBoard.DeviceRegisters(0x94)[0x30] = 0x77;
+            Assert.True(I2C.CustomI2CCommand("r 0x94 0x30"));
+            Assert.Equal("I2C Read -  DevAddr: 0x94 Addr: 0x30(48) Data: 0x77", LastMessage);
 
             Assert.True(I2C.CustomI2CCommand("// set the clocks"));
             Assert.True(I2C.CustomI2CCommand("delay 2ms"));

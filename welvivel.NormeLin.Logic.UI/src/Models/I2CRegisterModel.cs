@@ -531,9 +531,9 @@ namespace welvivel.NormeLin.Logic.UI.Models
       #region Single Register Control Methods
 
       /// <summary>
-      /// Routing priority: an ADB connection wins over everything. Next, DeviceAddress 0xFF (the
-      /// default) targets the bridge board itself. Then an explicit non-zero devAddress targets
-      /// that I2C device. Otherwise the DUT at DeviceAddress is used.
+      /// Routing priority: an ADB connection wins over everything. Next, an explicit non-zero
+      /// devAddress targets that I2C device. Then DeviceAddress 0xFF (the default) targets the
+      /// bridge board itself. Otherwise the DUT at DeviceAddress is used.
       /// </summary>
       public bool ReadRegister(byte address, ref byte data, byte devAddress = 0x00)
       {
@@ -543,13 +543,13 @@ namespace welvivel.NormeLin.Logic.UI.Models
          {
             success = ReadRegister_ADB(address, ref data);
          }
-         else if (DeviceAddress.Equals(0xFF))
-         {
-            success = ReadRegister_USBBridge(address, ref data);
-         }
          else if (!devAddress.Equals(0x00))
          {
             success = ReadRegister_Generic(address, ref data, devAddress);
+         }
+         else if (DeviceAddress.Equals(0xFF))
+         {
+            success = ReadRegister_USBBridge(address, ref data);
          }
          else
          {
@@ -560,8 +560,8 @@ namespace welvivel.NormeLin.Logic.UI.Models
       }
 
       /// <summary>
-      /// Same routing priority as the single-register read: ADB, then bridge (DeviceAddress 0xFF),
-      /// then explicit devAddress, then DUT.
+      /// Same routing priority as the single-register read: ADB, then explicit devAddress, then
+      /// bridge (DeviceAddress 0xFF), then DUT.
       /// </summary>
       public bool WriteRegister(byte address, byte data, byte devAddress = 0x00)
       {
@@ -571,13 +571,13 @@ namespace welvivel.NormeLin.Logic.UI.Models
          {
             success = WriteRegister_ADB(address, data, devAddress);
          }
-         else if (DeviceAddress.Equals(0xFF))
-         {
-            success = WriteRegister_USBBridge(address, data);
-         }
          else if (!devAddress.Equals(0x00))
          {
             success = WriteRegister_Generic(address, data, devAddress);
+         }
+         else if (DeviceAddress.Equals(0xFF))
+         {
+            success = WriteRegister_USBBridge(address, data);
          }
          else
          {
@@ -612,8 +612,8 @@ namespace welvivel.NormeLin.Logic.UI.Models
       }
 
       /// <summary>
-      /// Here an explicit devAddress is checked before the 0xFF bridge test, which is the reverse
-      /// of the single-register order.
+      /// Here an explicit devAddress is checked before the 0xFF bridge test, as in the
+      /// single-register order.
       /// </summary>
       public bool WriteRegister(byte[] address, byte[] data, byte devAddress = 0x00)
       {

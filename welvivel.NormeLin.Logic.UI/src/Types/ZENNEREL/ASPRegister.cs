@@ -352,7 +352,7 @@ namespace welvivel.NormeLin.Logic.UI.Types.ZENNEREL
         };
         public PropertyType EXP_OUTPUT = new PropertyType()
         {
-            Register = 0xA7,
+            Register = 0xA9,
             Index = 0,
             Length = 16,
         };
