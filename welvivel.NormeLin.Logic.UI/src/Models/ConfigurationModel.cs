@@ -431,11 +431,9 @@ namespace welvivel.NormeLin.Logic.UI.Models
                                 // for reading.
                                 if (!tmpStr.StartsWith("//"))
                                 {
-                                    // The order of these checks matters: "Music" is tested first
-                                    // and also matches any other line holding that word. For
-                                    // example, a path under My Music would be read as the music
-                                    // folder.
-                                    if (tmpStr.Contains("Music"))
+                                    // The music folder is found by its whole label, so another
+                                    // folder's path under My Music is not taken for it.
+                                    if (tmpStr.Contains("// Music Directory"))
                                     {
                                         MusicDirectory = tmpStr.Split('/')[0].Trim();
                                     }
