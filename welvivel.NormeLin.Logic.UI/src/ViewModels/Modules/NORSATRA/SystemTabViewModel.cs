@@ -19,8 +19,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
         private I2CRegisterModel _i2CRegisterModel;
         private TELVILIO014ViewModel _telviLio014ViewModel;
         /// <summary>
-        /// Set when OSC_DRV is written as level 4, and cleared only by a shutdown-status message
-        /// whose notification equals "False".
+        /// Set when OSC_DRV is written as level 4, and cleared when level 0 is written or by a
+        /// shutdown-status message whose notification equals "False".
         /// </summary>
         public bool shutdown = false;
 
@@ -200,6 +200,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.NORSATRA
                 {
                     case 0:
                         propValue = 0;
+                        shutdown = false;
                         break;
                     case 1:
                         propValue = 8;

@@ -19,8 +19,8 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
         private ZENNERELViewModel _zenneRelViewModel;
 
         /// <summary>
-        /// Set when selection 4 is written to OSC_DRV and cleared by an ES9281Startup message, and
-        /// it changes how a register value of 0 is shown.
+        /// Set when selection 4 is written to OSC_DRV and cleared when selection 0 is written or by
+        /// an ES9281Startup message, and it changes how a register value of 0 is shown.
         /// </summary>
         public bool shutdown = false;
 
@@ -209,6 +209,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                 {
                     case 0:
                         propValue = 0x00; // Set ES9281 Power Ratio to 0x0
+                        shutdown = false;
                         break;
                     case 1:
                         propValue = 0x08; // Set ES9281 Power Ratio to 0x8
@@ -221,8 +222,7 @@ namespace welvivel.NormeLin.Logic.UI.ViewModels.Modules.ZENNEREL
                         break;
                     case 4:
                         propValue = 0x0F; // Set ES9281 Power Ratio to 0xF
-                        // The flag is only set here and only cleared by the startup message, so
-                        // picking a lower selection afterwards leaves it set.
+                        // The flag is set here and cleared by selection 0 or the startup message.
                         shutdown = true; // Turn OFF the ES9281
                         break;
                     default:
