@@ -116,8 +116,8 @@ namespace welvivel.NormeLin.Logic.UI.Types.NORSATRA
             = new PropertyType() { Register = 214, Index = 8, Length = 1 };
         /// <summary>
         /// These _R flags repeat names from register 199 in a different layout: DAC clock at bit 6,
-        /// AUX mix at bit 5, and CH2 automute below CH1. Each one needs its own offsets, not a copy
-        /// of those in 199.
+        /// AUX mix at bit 5, and the automute flags one bit higher (CH2 at bit 3, CH1 at bit 2), as
+        /// in ZENNEREL's map of 0xD6. Each one needs its own offsets, not a copy of those in 199.
         /// </summary>
         public PropertyType RO_DAC_CLKEN_1FS_R
             = new PropertyType() { Register = 214, Index = 6, Length = 1 };
